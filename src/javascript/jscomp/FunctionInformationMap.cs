@@ -1,0 +1,594 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using com.google.protobuf;
+using ikvm.@internal;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using java.lang;
+
+namespace com.google.javascript.jscomp
+{
+	[Implements(new string[] { "com.google.javascript.jscomp.FunctionInformationMapOrBuilder" })]
+	[Serializable]
+	public sealed partial class FunctionInformationMap : GeneratedMessage, FunctionInformationMapOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+	{
+		[InnerClass(null, Modifiers.Public | Modifiers.Final | Modifiers.Static)]
+		[Implements(new string[] { "com.google.javascript.jscomp.FunctionInformationMap$ModuleOrBuilder" })]
+		[SourceFile("FunctionInformationMap.java")]
+		[Serializable]
+		public sealed partial class Module : GeneratedMessage, MessageOrBuilder, MessageLiteOrBuilder
+		{
+			[InnerClass(null, Modifiers.Public | Modifiers.Final | Modifiers.Static)]
+			[Signature("Lcom/google/protobuf/GeneratedMessage$Builder<Lcom/google/javascript/jscomp/FunctionInformationMap$Module$Builder;>;Lcom/google/javascript/jscomp/FunctionInformationMap$ModuleOrBuilder;")]
+			[Implements(new string[] { "com.google.javascript.jscomp.FunctionInformationMap$ModuleOrBuilder" })]
+			[SourceFile("FunctionInformationMap.java")]
+			public sealed partial class Builder : GeneratedMessage.Builder, MessageOrBuilder, MessageLiteOrBuilder
+			{
+				[LineNumberTable(new byte[]
+				{
+					164, 93, 104, 103, 98, 102, 132, 109,
+					102, 132, 109, 104, 102
+				}), MethodImpl(MethodImplOptions.NoInlining)]
+				public Module buildPartial()
+				{
+					// Each has-bit is copied to the record only when it is set here. The field
+					// value is copied either way, so an unset field still carries the empty
+					// default from the constructor or from clear.
+					Module expr_09 = new Module(this, null);
+					int num = this.bitField0_;
+					int num2 = 0;
+					if ((num & 1) == 1)
+					{
+						num2 |= 1;
+					}
+					Module.accessSetName(expr_09, this.name_);
+					if ((num & 2) == 2)
+					{
+						num2 |= 2;
+					}
+					Module.accessSetCompiledSource(expr_09, this.compiledSource_);
+					// The record's has-bits decide what hasName and hasCompiledSource report on
+					// it, and so whether build accepts it.
+					Module.accessSetBitField0(expr_09, num2);
+					// Called only after every field has been copied, so the builder is marked as
+					// built once the record is complete.
+					this.onBuilt();
+					return expr_09;
+				}
+
+				[LineNumberTable(new byte[]
+				{
+					164, 75, 103, 104, 140
+				}), MethodImpl(MethodImplOptions.NoInlining)]
+				public Module build()
+				{
+					// build is strict. A record that lacks either field throws here, while
+					// buildPartial returns it unchecked.
+					Module module = this.buildPartial();
+					if (!module.isInitialized())
+					{
+						throw AbstractMessage.Builder.newUninitializedMessageException(module);
+					}
+					return module;
+				}
+
+				[LineNumberTable(new byte[]
+				{
+					164, 41, 233, 160, 141, 235, 100, 235,
+					159, 80, 104
+				}), MethodImpl(MethodImplOptions.NoInlining)]
+				private Builder(BuilderParent parent) : base(parent)
+				{
+					// Both fields start as empty strings with their has-bits clear, so a fresh
+					// builder fails build until both setters are called.
+					this.name_ = "";
+					this.compiledSource_ = "";
+					this.maybeForceBuilderInitialization();
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(1187)]
+				private static Builder create()
+				{
+					return new Builder();
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]
+				{
+					164, 84, 103, 104, 177
+				}), Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
+				private Module buildParsed()
+				{
+					// This is the same check as build, but a parse gets an
+					// InvalidProtocolBufferException so callers reading a stream see a format
+					// error.
+					Module module = this.buildPartial();
+					if (!module.isInitialized())
+					{
+						throw AbstractMessage.Builder.newUninitializedMessageException(module).asInvalidProtocolBufferException();
+					}
+					return module;
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]
+				{
+					164, 45, 135
+				})]
+				private void maybeForceBuilderInitialization()
+				{
+					// The branch is empty, so this call does nothing whatever the flag says.
+					if (Module.alwaysUseFieldBuilders)
+					{
+					}
+				}
+
+				[LineNumberTable(new byte[]
+				{
+					164, 36, 232, 160, 146, 235, 100, 235,
+					159, 75, 104
+				}), MethodImpl(MethodImplOptions.NoInlining)]
+				private Builder()
+				{
+					// Same defaults as the parented constructor.
+					this.name_ = "";
+					this.compiledSource_ = "";
+					this.maybeForceBuilderInitialization();
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]
+				{
+					164, 119, 106, 104, 141, 104, 141, 109
+				})]
+				public Builder mergeFrom(Module other)
+				{
+					// Merging the shared default instance changes nothing, so it returns at once.
+					// Its unknown fields are not merged either.
+					if (other == Module.getDefaultInstance())
+					{
+						return this;
+					}
+					// Only fields set on other overwrite this builder. Unset fields leave the
+					// current values in place.
+					if (other.hasName())
+					{
+						this.setName(other.getName());
+					}
+					if (other.hasCompiledSource())
+					{
+						this.setCompiledSource(other.getCompiledSource());
+					}
+					// Unknown fields from other are merged, not replaced.
+					base.mergeUnknownFields(((GeneratedMessage)other).getUnknownFields());
+					return this;
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]
+				{
+					164, 197, 99, 139, 110, 103, 102
+				})]
+				public Builder setName(string value)
+				{
+					// A null string is refused before the has-bit is set, so a failed call leaves
+					// the builder unchanged.
+					if (value == null)
+					{
+						throw new NullPointerException();
+					}
+					// Setting the bit marks the name as present even when the value is empty.
+					this.bitField0_ |= 1;
+					this.name_ = value;
+					this.onChanged();
+					return this;
+				}
+
+				[LineNumberTable(new byte[]
+				{
+					164, 233, 99, 139, 110, 103, 102
+				}), MethodImpl(MethodImplOptions.NoInlining)]
+				public Builder setCompiledSource(string value)
+				{
+					// Same null rule as setName.
+					if (value == null)
+					{
+						throw new NullPointerException();
+					}
+					// Bit 1 marks the compiled source as present.
+					this.bitField0_ |= 2;
+					this.compiledSource_ = value;
+					this.onChanged();
+					return this;
+				}
+
+				public bool hasName()
+				{
+					return (this.bitField0_ & 1) == 1;
+				}
+
+				public bool hasCompiledSource()
+				{
+					return (this.bitField0_ & 2) == 2;
+				}
+
+				[LineNumberTable(new byte[]
+				{
+					164, 53, 103, 107, 111, 107, 111
+				}), MethodImpl(MethodImplOptions.NoInlining)]
+				public Builder clear()
+				{
+					base.clear();
+					this.name_ = "";
+					// -2 is ~1 in two's complement: it clears bit 0, the name has-bit, and leaves
+					// bit 1 alone.
+					this.bitField0_ &= -2;
+					this.compiledSource_ = "";
+					// -3 is ~2: it clears bit 1, the compiled-source has-bit.
+					this.bitField0_ &= -3;
+					return this;
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(1200)]
+				public Builder clone()
+				{
+					// Cloning goes through a fresh builder and a partial build. The copy works
+					// even when required fields are missing, and it shares no mutable state with
+					// this builder.
+					return Module.Builder.create().mergeFrom(this.buildPartial());
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining), Throws(new string[] { "java.io.IOException" }), LineNumberTable(new byte[]
+				{
+					164, 146, 204, 103, 159, 2, 109, 102,
+					130, 140, 109, 102, 226, 69, 110, 108,
+					162, 110, 204
+				})]
+				public Builder mergeFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
+				{
+					// Unknown fields already on this builder are copied in first, so fields
+					// skipped here are added to them rather than replacing them.
+					UnknownFieldSet.Builder newBuilder = UnknownFieldSet.newBuilder(((GeneratedMessage.Builder)this).getUnknownFields());
+					while (true)
+					{
+						// readTag returns 0 at the end of the input, which is the normal way out
+						// of this loop.
+						int num = input.readTag();
+						if (num == 0)
+						{
+							this.setUnknownFields(newBuilder.build());
+							this.onChanged();
+							return this;
+						}
+						// A tag is (field number << 3) | wire type, so 818 is (102 << 3) | 2:
+						// field 102 with wire type 2, the length-delimited form that carries
+						// strings and bytes.
+						if (num == 818)
+						{
+							this.bitField0_ |= 1;
+							// The raw ByteString is stored without UTF-8 decoding; getName turns
+							// it into a string on first read, so malformed text shows up then
+							// rather than while parsing.
+							this.name_ = input.readBytes();
+						}
+						else if (num == 826)
+						{
+							this.bitField0_ |= 2;
+							// As with the name, the bytes stay undecoded until getCompiledSource
+							// is called.
+							this.compiledSource_ = input.readBytes();
+						}
+						else if (!base.parseUnknownField(input, newBuilder, extensionRegistry, num))
+						{
+							this.setUnknownFields(newBuilder.build());
+							this.onChanged();
+							return this;
+						}
+					}
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]
+				{
+					164, 110, 104, 143, 104
+				})]
+				public Builder mergeFrom(Message other)
+				{
+					// Another Module goes through the field-wise merge. Any other message type
+					// falls back to the generic merge.
+					if (other is Module)
+					{
+						return this.mergeFrom((Module)other);
+					}
+					base.mergeFrom(other);
+					return this;
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(1209)]
+				public Module getDefaultInstanceForType()
+				{
+					return Module.getDefaultInstance();
+				}
+
+				[LineNumberTable(1165), MethodImpl(MethodImplOptions.NoInlining), Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final)]
+				public static com.google.protobuf.Descriptors.Descriptor getDescriptor()
+				{
+					return FunctionInfo.internal_static_jscomp_FunctionInformationMap_Module_descriptor;
+				}
+
+				[LineNumberTable(1170), MethodImpl(MethodImplOptions.NoInlining)]
+				protected override GeneratedMessage.FieldAccessorTable internalGetFieldAccessorTable()
+				{
+					return FunctionInfo.internal_static_jscomp_FunctionInformationMap_Module_fieldAccessorTable;
+				}
+
+				[LineNumberTable(1205), MethodImpl(MethodImplOptions.NoInlining)]
+				public override com.google.protobuf.Descriptors.Descriptor getDescriptorForType()
+				{
+					return Module.getDescriptor();
+				}
+
+				[LineNumberTable(new byte[]
+				{
+					164, 131, 136, 130, 136, 130
+				}), MethodImpl(MethodImplOptions.NoInlining)]
+				public sealed override bool isInitialized()
+				{
+					// Both fields are required. A record with only one of them set fails build and
+					// buildParsed.
+					return this.hasName() && this.hasCompiledSource();
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]
+				{
+					164, 187, 103, 104, 108, 103, 130
+				})]
+				public string getName()
+				{
+					// name_ holds either a string or a ByteString read from the wire. The decoded
+					// string replaces the ByteString, so each value is decoded at most once.
+					object obj = this.name_;
+					if (!(obj is string))
+					{
+						string text = ((ByteString)obj).toStringUtf8();
+						this.name_ = text;
+						return text;
+					}
+					return (string)obj;
+				}
+
+				[LineNumberTable(new byte[]
+				{
+					164, 206, 111, 112, 102
+				}), MethodImpl(MethodImplOptions.NoInlining)]
+				public Builder clearName()
+				{
+					// Clearing the has-bit alone is not enough. The value is also reset to the
+					// default record's name so that an old value cannot leak into a later build.
+					this.bitField0_ &= -2;
+					this.name_ = Module.getDefaultInstance().getName();
+					this.onChanged();
+					return this;
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]
+				{
+					164, 212, 110, 103, 104
+				})]
+				internal void setName(ByteString value)
+				{
+					// A ByteString value is stored as is and decoded lazily by getName. There is
+					// no null check here, unlike the string setter.
+					this.bitField0_ |= 1;
+					this.name_ = value;
+					this.onChanged();
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]
+				{
+					164, 223, 103, 104, 108, 103, 130
+				})]
+				public string getCompiledSource()
+				{
+					// Same lazy decoding and caching as getName.
+					object obj = this.compiledSource_;
+					if (!(obj is string))
+					{
+						string text = ((ByteString)obj).toStringUtf8();
+						this.compiledSource_ = text;
+						return text;
+					}
+					return (string)obj;
+				}
+
+				[LineNumberTable(new byte[]
+				{
+					164, 242, 111, 112, 102
+				}), MethodImpl(MethodImplOptions.NoInlining)]
+				public Builder clearCompiledSource()
+				{
+					// Clears bit 1 and resets the value from the default record, like clearName.
+					this.bitField0_ &= -3;
+					this.compiledSource_ = Module.getDefaultInstance().getCompiledSource();
+					this.onChanged();
+					return this;
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]
+				{
+					164, 248, 110, 103, 104
+				})]
+				internal void setCompiledSource(ByteString value)
+				{
+					// Stored undecoded like setName(ByteString), and also without a null check.
+					this.bitField0_ |= 2;
+					this.compiledSource_ = value;
+					this.onChanged();
+				}
+
+				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				[LineNumberTable(1160), MethodImpl(MethodImplOptions.NoInlining)]
+				public GeneratedMessage.Builder __ncf3599c2f6a0d24b1ef6a699()
+				{
+					// These members only forward to clear, clone, mergeFrom, build, buildPartial
+					// or getDefaultInstanceForType, so behaviour changes belong in those methods.
+					return this.clear();
+				}
+
+				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), LineNumberTable(1160), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
+				public GeneratedMessage.Builder __n5a29863c39811c002e3c2751()
+				{
+					return this.clone();
+				}
+
+				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), LineNumberTable(1160), Throws(new string[] { "java.io.IOException" }), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
+				public AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(CodedInputStream codedInputStream, ExtensionRegistryLite extensionRegistryLite)
+				{
+					return this.mergeFrom(codedInputStream, extensionRegistryLite);
+				}
+
+				[EditorBrowsable(EditorBrowsableState.Never), LineNumberTable(1160), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), MethodImpl(MethodImplOptions.NoInlining)]
+				public AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(Message message)
+				{
+					return this.mergeFrom(message);
+				}
+
+				[EditorBrowsable(EditorBrowsableState.Never), LineNumberTable(1160), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), MethodImpl(MethodImplOptions.NoInlining)]
+				public override AbstractMessage.Builder __ncf3599c2f6a0d24b1ef6a699()
+				{
+					return this.clear();
+				}
+
+				[LineNumberTable(1160), EditorBrowsable(EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), MethodImpl(MethodImplOptions.NoInlining)]
+				public override AbstractMessage.Builder __n5a29863c39811c002e3c2751()
+				{
+					return this.clone();
+				}
+
+				[Throws(new string[] { "java.io.IOException" }), EditorBrowsable(EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), LineNumberTable(1160), MethodImpl(MethodImplOptions.NoInlining)]
+				public override Message.Builder __n6de6e4907d57b2d872625f2f(CodedInputStream codedInputStream, ExtensionRegistryLite extensionRegistryLite)
+				{
+					return this.mergeFrom(codedInputStream, extensionRegistryLite);
+				}
+
+				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), EditorBrowsable(EditorBrowsableState.Never), LineNumberTable(1160), MethodImpl(MethodImplOptions.NoInlining)]
+				public override Message.Builder __n5a29863c39811c002e3c2751()
+				{
+					return this.clone();
+				}
+
+				[LineNumberTable(1160), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
+				public Message __ne4c47f9d09c996befe36e085()
+				{
+					return this.buildPartial();
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(1160), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), EditorBrowsable(EditorBrowsableState.Never)]
+				public Message __n54dadc30d9a157bc2a2072c3()
+				{
+					return this.build();
+				}
+
+				[EditorBrowsable(EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(1160)]
+				public override Message.Builder __n6de6e4907d57b2d872625f2f(Message message)
+				{
+					return this.mergeFrom(message);
+				}
+
+				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), LineNumberTable(1160), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
+				public override Message.Builder __ncf3599c2f6a0d24b1ef6a699()
+				{
+					return this.clear();
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(1160), EditorBrowsable(EditorBrowsableState.Never), Throws(new string[] { "java.io.IOException" }), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
+				public override MessageLite.Builder __n6de6e4907d57b2d872625f2f(CodedInputStream codedInputStream, ExtensionRegistryLite extensionRegistryLite)
+				{
+					return this.mergeFrom(codedInputStream, extensionRegistryLite);
+				}
+
+				[LineNumberTable(1160), EditorBrowsable(EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), MethodImpl(MethodImplOptions.NoInlining)]
+				public override MessageLite.Builder __n5a29863c39811c002e3c2751()
+				{
+					return this.clone();
+				}
+
+				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), MethodImpl(MethodImplOptions.NoInlining), EditorBrowsable(EditorBrowsableState.Never), LineNumberTable(1160)]
+				public MessageLite __ne4c47f9d09c996befe36e085()
+				{
+					return this.buildPartial();
+				}
+
+				[EditorBrowsable(EditorBrowsableState.Never), LineNumberTable(1160), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), MethodImpl(MethodImplOptions.NoInlining)]
+				public MessageLite __n54dadc30d9a157bc2a2072c3()
+				{
+					return this.build();
+				}
+
+				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), LineNumberTable(1160), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
+				public override MessageLite.Builder __ncf3599c2f6a0d24b1ef6a699()
+				{
+					return this.clear();
+				}
+
+				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(1160), EditorBrowsable(EditorBrowsableState.Never)]
+				public MessageLite __n9c734c7d9ca7f4af762bec1e()
+				{
+					return this.getDefaultInstanceForType();
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(1160), EditorBrowsable(EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
+				public Message __n9c734c7d9ca7f4af762bec1e()
+				{
+					return this.getDefaultInstanceForType();
+				}
+
+				[LineNumberTable(1160), MethodImpl(MethodImplOptions.NoInlining), Throws(new string[] { "java.io.IOException" }), EditorBrowsable(EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
+				public override AbstractMessageLite.Builder __n6de6e4907d57b2d872625f2f(CodedInputStream codedInputStream, ExtensionRegistryLite extensionRegistryLite)
+				{
+					return this.mergeFrom(codedInputStream, extensionRegistryLite);
+				}
+
+				[LineNumberTable(1160), MethodImpl(MethodImplOptions.NoInlining), EditorBrowsable(EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
+				public override AbstractMessageLite.Builder __n5a29863c39811c002e3c2751()
+				{
+					return this.clone();
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), LineNumberTable(1160), EditorBrowsable(EditorBrowsableState.Never), Throws(new string[] { "java.lang.CloneNotSupportedException" })]
+				public override object __n5a29863c39811c002e3c2751()
+				{
+					return this.clone();
+				}
+
+				[Modifiers(Modifiers.Static | Modifiers.Synthetic), LineNumberTable(1160), Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" }), MethodImpl(MethodImplOptions.NoInlining)]
+				internal static Module accessBuildParsed(Builder builder)
+				{
+					return builder.buildParsed();
+				}
+
+				[Modifiers(Modifiers.Synthetic | Modifiers.Static), MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(1160)]
+				internal static Builder accessCreate()
+				{
+					return Builder.create();
+				}
+
+				// The marker argument only tells this constructor apart from the private one; it
+				// forwards to it.
+				[Modifiers(Modifiers.Synthetic), LineNumberTable(1160), MethodImpl(MethodImplOptions.NoInlining)]
+				internal Builder(BuilderParent parent, FunctionInformationMap.ConstructorMarker marker) : this(parent)
+				{
+				}
+
+				[HideFromJava]
+				Message MessageOrBuilder.getDefaultInstanceForType()
+				{
+					return this.__n9c734c7d9ca7f4af762bec1e();
+				}
+
+				[HideFromJava]
+				MessageLite MessageLiteOrBuilder.getDefaultInstanceForType()
+				{
+					return this.__n9c734c7d9ca7f4af762bec1e();
+				}
+			}
+		}
+	}
+}
