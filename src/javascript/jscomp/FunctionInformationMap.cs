@@ -2,10 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using com.google.protobuf;
-using ikvm.@internal;
 using IKVM.Attributes;
-using IKVM.Runtime;
 using java.lang;
+using java.util;
 
 namespace com.google.javascript.jscomp
 {
@@ -30,7 +29,7 @@ namespace com.google.javascript.jscomp
 					164, 93, 104, 103, 98, 102, 132, 109,
 					102, 132, 109, 104, 102
 				}), MethodImpl(MethodImplOptions.NoInlining)]
-				public Module buildPartial()
+				public override Module buildPartial()
 				{
 					// Each has-bit is copied to the record only when it is set here. The field
 					// value is copied either way, so an unset field still carries the empty
@@ -241,7 +240,7 @@ namespace com.google.javascript.jscomp
 					130, 140, 109, 102, 226, 69, 110, 108,
 					162, 110, 204
 				})]
-				public Builder mergeFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
+				public override Builder mergeFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
 				{
 					// Unknown fields already on this builder are copied in first, so fields
 					// skipped here are added to them rather than replacing them.
@@ -288,7 +287,7 @@ namespace com.google.javascript.jscomp
 				{
 					164, 110, 104, 143, 104
 				})]
-				public Builder mergeFrom(Message other)
+				public override Builder mergeFrom(Message other)
 				{
 					// Another Module goes through the field-wise merge. Any other message type
 					// falls back to the generic merge.
@@ -313,7 +312,7 @@ namespace com.google.javascript.jscomp
 				}
 
 				[LineNumberTable(1170), MethodImpl(MethodImplOptions.NoInlining)]
-				protected override GeneratedMessage.FieldAccessorTable internalGetFieldAccessorTable()
+				protected internal override GeneratedMessage.FieldAccessorTable internalGetFieldAccessorTable()
 				{
 					return FunctionInfo.internal_static_jscomp_FunctionInformationMap_Module_fieldAccessorTable;
 				}
@@ -422,142 +421,6 @@ namespace com.google.javascript.jscomp
 					this.onChanged();
 				}
 
-				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				[LineNumberTable(1160), MethodImpl(MethodImplOptions.NoInlining)]
-				public GeneratedMessage.Builder __ncf3599c2f6a0d24b1ef6a699()
-				{
-					// These members only forward to clear, clone, mergeFrom, build, buildPartial
-					// or getDefaultInstanceForType, so behaviour changes belong in those methods.
-					return this.clear();
-				}
-
-				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), LineNumberTable(1160), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
-				public GeneratedMessage.Builder __n5a29863c39811c002e3c2751()
-				{
-					return this.clone();
-				}
-
-				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), LineNumberTable(1160), Throws(new string[] { "java.io.IOException" }), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
-				public AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(CodedInputStream codedInputStream, ExtensionRegistryLite extensionRegistryLite)
-				{
-					return this.mergeFrom(codedInputStream, extensionRegistryLite);
-				}
-
-				[EditorBrowsable(EditorBrowsableState.Never), LineNumberTable(1160), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), MethodImpl(MethodImplOptions.NoInlining)]
-				public AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(Message message)
-				{
-					return this.mergeFrom(message);
-				}
-
-				[EditorBrowsable(EditorBrowsableState.Never), LineNumberTable(1160), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), MethodImpl(MethodImplOptions.NoInlining)]
-				public override AbstractMessage.Builder __ncf3599c2f6a0d24b1ef6a699()
-				{
-					return this.clear();
-				}
-
-				[LineNumberTable(1160), EditorBrowsable(EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), MethodImpl(MethodImplOptions.NoInlining)]
-				public override AbstractMessage.Builder __n5a29863c39811c002e3c2751()
-				{
-					return this.clone();
-				}
-
-				[Throws(new string[] { "java.io.IOException" }), EditorBrowsable(EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), LineNumberTable(1160), MethodImpl(MethodImplOptions.NoInlining)]
-				public override Message.Builder __n6de6e4907d57b2d872625f2f(CodedInputStream codedInputStream, ExtensionRegistryLite extensionRegistryLite)
-				{
-					return this.mergeFrom(codedInputStream, extensionRegistryLite);
-				}
-
-				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), EditorBrowsable(EditorBrowsableState.Never), LineNumberTable(1160), MethodImpl(MethodImplOptions.NoInlining)]
-				public override Message.Builder __n5a29863c39811c002e3c2751()
-				{
-					return this.clone();
-				}
-
-				[LineNumberTable(1160), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
-				public Message __ne4c47f9d09c996befe36e085()
-				{
-					return this.buildPartial();
-				}
-
-				[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(1160), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), EditorBrowsable(EditorBrowsableState.Never)]
-				public Message __n54dadc30d9a157bc2a2072c3()
-				{
-					return this.build();
-				}
-
-				[EditorBrowsable(EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(1160)]
-				public override Message.Builder __n6de6e4907d57b2d872625f2f(Message message)
-				{
-					return this.mergeFrom(message);
-				}
-
-				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), LineNumberTable(1160), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
-				public override Message.Builder __ncf3599c2f6a0d24b1ef6a699()
-				{
-					return this.clear();
-				}
-
-				[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(1160), EditorBrowsable(EditorBrowsableState.Never), Throws(new string[] { "java.io.IOException" }), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public override MessageLite.Builder __n6de6e4907d57b2d872625f2f(CodedInputStream codedInputStream, ExtensionRegistryLite extensionRegistryLite)
-				{
-					return this.mergeFrom(codedInputStream, extensionRegistryLite);
-				}
-
-				[LineNumberTable(1160), EditorBrowsable(EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), MethodImpl(MethodImplOptions.NoInlining)]
-				public override MessageLite.Builder __n5a29863c39811c002e3c2751()
-				{
-					return this.clone();
-				}
-
-				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), MethodImpl(MethodImplOptions.NoInlining), EditorBrowsable(EditorBrowsableState.Never), LineNumberTable(1160)]
-				public MessageLite __ne4c47f9d09c996befe36e085()
-				{
-					return this.buildPartial();
-				}
-
-				[EditorBrowsable(EditorBrowsableState.Never), LineNumberTable(1160), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), MethodImpl(MethodImplOptions.NoInlining)]
-				public MessageLite __n54dadc30d9a157bc2a2072c3()
-				{
-					return this.build();
-				}
-
-				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), LineNumberTable(1160), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
-				public override MessageLite.Builder __ncf3599c2f6a0d24b1ef6a699()
-				{
-					return this.clear();
-				}
-
-				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(1160), EditorBrowsable(EditorBrowsableState.Never)]
-				public MessageLite __n9c734c7d9ca7f4af762bec1e()
-				{
-					return this.getDefaultInstanceForType();
-				}
-
-				[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(1160), EditorBrowsable(EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public Message __n9c734c7d9ca7f4af762bec1e()
-				{
-					return this.getDefaultInstanceForType();
-				}
-
-				[LineNumberTable(1160), MethodImpl(MethodImplOptions.NoInlining), Throws(new string[] { "java.io.IOException" }), EditorBrowsable(EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public override AbstractMessageLite.Builder __n6de6e4907d57b2d872625f2f(CodedInputStream codedInputStream, ExtensionRegistryLite extensionRegistryLite)
-				{
-					return this.mergeFrom(codedInputStream, extensionRegistryLite);
-				}
-
-				[LineNumberTable(1160), MethodImpl(MethodImplOptions.NoInlining), EditorBrowsable(EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public override AbstractMessageLite.Builder __n5a29863c39811c002e3c2751()
-				{
-					return this.clone();
-				}
-
-				[MethodImpl(MethodImplOptions.NoInlining), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), LineNumberTable(1160), EditorBrowsable(EditorBrowsableState.Never), Throws(new string[] { "java.lang.CloneNotSupportedException" })]
-				public override object __n5a29863c39811c002e3c2751()
-				{
-					return this.clone();
-				}
-
 				[Modifiers(Modifiers.Static | Modifiers.Synthetic), LineNumberTable(1160), Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" }), MethodImpl(MethodImplOptions.NoInlining)]
 				internal static Module accessBuildParsed(Builder builder)
 				{
@@ -580,14 +443,445 @@ namespace com.google.javascript.jscomp
 				[HideFromJava]
 				Message MessageOrBuilder.getDefaultInstanceForType()
 				{
-					return this.__n9c734c7d9ca7f4af762bec1e();
+					return this.getDefaultInstanceForType();
 				}
 
 				[HideFromJava]
 				MessageLite MessageLiteOrBuilder.getDefaultInstanceForType()
 				{
-					return this.__n9c734c7d9ca7f4af762bec1e();
+					return this.getDefaultInstanceForType();
 				}
+
+				private int bitField0_;
+				private object name_;
+				private object compiledSource_;
+			}
+
+			private int bitField0_;
+			private object name_;
+			private object compiledSource_;
+			private byte memoizedIsInitialized = unchecked((byte)-1);
+			private int memoizedSerializedSize = -1;
+			private static readonly Module defaultInstance;
+
+			static Module()
+			{
+				Module.defaultInstance = new Module();
+				Module.defaultInstance.name_ = "";
+				Module.defaultInstance.compiledSource_ = "";
+			}
+
+			private Module()
+			{
+			}
+
+			internal Module(Builder builder, FunctionInformationMap.ConstructorMarker marker) : base(builder)
+			{
+			}
+
+			public static Module getDefaultInstance()
+			{
+				return Module.defaultInstance;
+			}
+
+			public Module getDefaultInstanceForType()
+			{
+				return Module.defaultInstance;
+			}
+
+			public static com.google.protobuf.Descriptors.Descriptor getDescriptor()
+			{
+				return FunctionInfo.internal_static_jscomp_FunctionInformationMap_Module_descriptor;
+			}
+
+			protected internal override GeneratedMessage.FieldAccessorTable internalGetFieldAccessorTable()
+			{
+				return FunctionInfo.internal_static_jscomp_FunctionInformationMap_Module_fieldAccessorTable;
+			}
+
+			public bool hasName()
+			{
+				return (this.bitField0_ & 1) == 1;
+			}
+
+			public string getName()
+			{
+				return Module.decode(ref this.name_);
+			}
+
+			public bool hasCompiledSource()
+			{
+				return (this.bitField0_ & 2) == 2;
+			}
+
+			public string getCompiledSource()
+			{
+				return Module.decode(ref this.compiledSource_);
+			}
+
+			// A string field holds a string or the ByteString read from the wire. Bytes that are
+			// valid UTF-8 are kept decoded; others stay as read, so they are written back as they
+			// came.
+			private static string decode(ref object field)
+			{
+				if (field is ByteString byteString)
+				{
+					string text = byteString.toStringUtf8();
+					if (Internal.isValidUtf8(byteString))
+					{
+						field = text;
+					}
+					return text;
+				}
+				return (string)field;
+			}
+
+			// The encoded form is kept, so sizing and writing encode each string once.
+			private static ByteString encode(ref object field)
+			{
+				if (field is string text)
+				{
+					field = ByteString.copyFromUtf8(text);
+				}
+				return (ByteString)field;
+			}
+
+			public sealed override bool isInitialized()
+			{
+				// Both fields are required. The answer is kept: -1 means not yet checked.
+				sbyte b = (sbyte)this.memoizedIsInitialized;
+				if (b != -1)
+				{
+					return b == 1;
+				}
+				bool initialized = this.hasName() && this.hasCompiledSource();
+				this.memoizedIsInitialized = (byte)(initialized ? 1 : 0);
+				return initialized;
+			}
+
+			public override int getSerializedSize()
+			{
+				int size = this.memoizedSerializedSize;
+				if (size != -1)
+				{
+					return size;
+				}
+				size = 0;
+				if ((this.bitField0_ & 1) == 1)
+				{
+					size += CodedOutputStream.computeBytesSize(102, Module.encode(ref this.name_));
+				}
+				if ((this.bitField0_ & 2) == 2)
+				{
+					size += CodedOutputStream.computeBytesSize(103, Module.encode(ref this.compiledSource_));
+				}
+				size += this.getUnknownFields().getSerializedSize();
+				this.memoizedSerializedSize = size;
+				return size;
+			}
+
+			public override void writeTo(CodedOutputStream output)
+			{
+				if ((this.bitField0_ & 1) == 1)
+				{
+					output.writeBytes(102, Module.encode(ref this.name_));
+				}
+				if ((this.bitField0_ & 2) == 2)
+				{
+					output.writeBytes(103, Module.encode(ref this.compiledSource_));
+				}
+				this.getUnknownFields().writeTo(output);
+			}
+
+			protected internal override Builder newBuilderForType(BuilderParent parent)
+			{
+				return new Builder(parent, null);
+			}
+
+			public static Builder newBuilder()
+			{
+				return Builder.accessCreate();
+			}
+
+			public static Module parseFrom(byte[] data)
+			{
+				return Builder.accessBuildParsed((Builder)Module.newBuilder().mergeFrom(data));
+			}
+
+			internal static void accessSetName(Module module, object value)
+			{
+				module.name_ = value;
+			}
+
+			internal static void accessSetCompiledSource(Module module, object value)
+			{
+				module.compiledSource_ = value;
+			}
+
+			internal static void accessSetBitField0(Module module, int value)
+			{
+				module.bitField0_ = value;
+			}
+
+			Message MessageOrBuilder.getDefaultInstanceForType()
+			{
+				return this.getDefaultInstanceForType();
+			}
+
+			MessageLite MessageLiteOrBuilder.getDefaultInstanceForType()
+			{
+				return this.getDefaultInstanceForType();
+			}
+		}
+
+		// Marker type that only selects the internal constructors of Module and Module.Builder
+		// that take it, as Instrumentation.ConstructorToken does there. Callers pass null.
+		internal sealed class ConstructorMarker
+		{
+			private ConstructorMarker()
+			{
+			}
+		}
+
+		private List module_;
+		private byte memoizedIsInitialized = unchecked((byte)-1);
+		private int memoizedSerializedSize = -1;
+		private static readonly FunctionInformationMap defaultInstance = new FunctionInformationMap();
+
+		private FunctionInformationMap()
+		{
+			this.module_ = Collections.unmodifiableList(new ArrayList());
+		}
+
+		private FunctionInformationMap(Builder builder) : base(builder)
+		{
+		}
+
+		public static FunctionInformationMap getDefaultInstance()
+		{
+			return FunctionInformationMap.defaultInstance;
+		}
+
+		public FunctionInformationMap getDefaultInstanceForType()
+		{
+			return FunctionInformationMap.defaultInstance;
+		}
+
+		public static com.google.protobuf.Descriptors.Descriptor getDescriptor()
+		{
+			return FunctionInfo.internal_static_jscomp_FunctionInformationMap_descriptor;
+		}
+
+		protected internal override GeneratedMessage.FieldAccessorTable internalGetFieldAccessorTable()
+		{
+			return FunctionInfo.internal_static_jscomp_FunctionInformationMap_fieldAccessorTable;
+		}
+
+		public List getModuleList()
+		{
+			return this.module_;
+		}
+
+		public int getModuleCount()
+		{
+			return this.module_.size();
+		}
+
+		public Module getModule(int index)
+		{
+			return (Module)this.module_.get(index);
+		}
+
+		public sealed override bool isInitialized()
+		{
+			// The map is initialized when every module is. The answer is kept: -1 means not yet
+			// checked.
+			sbyte b = (sbyte)this.memoizedIsInitialized;
+			if (b != -1)
+			{
+				return b == 1;
+			}
+			for (int i = 0; i < this.getModuleCount(); i++)
+			{
+				if (!this.getModule(i).isInitialized())
+				{
+					this.memoizedIsInitialized = 0;
+					return false;
+				}
+			}
+			this.memoizedIsInitialized = 1;
+			return true;
+		}
+
+		// Modules are field 1, each written as a group: a start-group tag, the module's fields,
+		// then an end-group tag, which is where Module.Builder's parse loop stops.
+		public override int getSerializedSize()
+		{
+			int size = this.memoizedSerializedSize;
+			if (size != -1)
+			{
+				return size;
+			}
+			size = 0;
+			for (int i = 0; i < this.getModuleCount(); i++)
+			{
+				size += CodedOutputStream.computeGroupSize(1, this.getModule(i));
+			}
+			size += this.getUnknownFields().getSerializedSize();
+			this.memoizedSerializedSize = size;
+			return size;
+		}
+
+		public override void writeTo(CodedOutputStream output)
+		{
+			for (int i = 0; i < this.getModuleCount(); i++)
+			{
+				output.writeGroup(1, this.getModule(i));
+			}
+			this.getUnknownFields().writeTo(output);
+		}
+
+		protected internal override Builder newBuilderForType(BuilderParent parent)
+		{
+			return new Builder(parent);
+		}
+
+		public static Builder newBuilder()
+		{
+			return new Builder(null);
+		}
+
+		public static FunctionInformationMap parseFrom(byte[] data)
+		{
+			return ((Builder)FunctionInformationMap.newBuilder().mergeFrom(data)).buildParsed();
+		}
+
+		Message MessageOrBuilder.getDefaultInstanceForType()
+		{
+			return this.getDefaultInstanceForType();
+		}
+
+		MessageLite MessageLiteOrBuilder.getDefaultInstanceForType()
+		{
+			return this.getDefaultInstanceForType();
+		}
+
+		public sealed class Builder : GeneratedMessage.Builder, FunctionInformationMapOrBuilder
+		{
+			private List module_ = new ArrayList();
+
+			internal Builder(BuilderParent parent) : base(parent)
+			{
+			}
+
+			public List getModuleList()
+			{
+				return Collections.unmodifiableList(this.module_);
+			}
+
+			public int getModuleCount()
+			{
+				return this.module_.size();
+			}
+
+			public Module getModule(int index)
+			{
+				return (Module)this.module_.get(index);
+			}
+
+			public Builder addModule(Module value)
+			{
+				if (value == null)
+				{
+					throw new NullPointerException();
+				}
+				this.module_.add(value);
+				this.onChanged();
+				return this;
+			}
+
+			public FunctionInformationMap build()
+			{
+				FunctionInformationMap result = this.buildPartial();
+				if (!result.isInitialized())
+				{
+					throw AbstractMessage.Builder.newUninitializedMessageException(result);
+				}
+				return result;
+			}
+
+			// The parse path reports a module that lacks a required field as
+			// InvalidProtocolBufferException.
+			internal FunctionInformationMap buildParsed()
+			{
+				FunctionInformationMap result = this.buildPartial();
+				if (!result.isInitialized())
+				{
+					throw AbstractMessage.Builder.newUninitializedMessageException(result).asInvalidProtocolBufferException();
+				}
+				return result;
+			}
+
+			public override FunctionInformationMap buildPartial()
+			{
+				// The message gets a frozen copy of the list, so later edits here don't reach it.
+				FunctionInformationMap result = new FunctionInformationMap(this);
+				result.module_ = Collections.unmodifiableList(new ArrayList(this.module_));
+				this.onBuilt();
+				return result;
+			}
+
+			public override Builder mergeFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
+			{
+				UnknownFieldSet.Builder unknownFields = UnknownFieldSet.newBuilder(this.getUnknownFields());
+				while (true)
+				{
+					// 11 is (1 << 3) | 3: the start-group tag of field 1, one module.
+					int tag = input.readTag();
+					if (tag == 11)
+					{
+						Module.Builder moduleBuilder = Module.newBuilder();
+						input.readGroup(1, moduleBuilder, extensionRegistry);
+						this.addModule(moduleBuilder.buildPartial());
+					}
+					else if (tag == 0 || !this.parseUnknownField(input, unknownFields, extensionRegistry, tag))
+					{
+						this.setUnknownFields(unknownFields.build());
+						return this;
+					}
+				}
+			}
+
+			public sealed override bool isInitialized()
+			{
+				for (int i = 0; i < this.getModuleCount(); i++)
+				{
+					if (!this.getModule(i).isInitialized())
+					{
+						return false;
+					}
+				}
+				return true;
+			}
+
+			public FunctionInformationMap getDefaultInstanceForType()
+			{
+				return FunctionInformationMap.getDefaultInstance();
+			}
+
+			protected internal override GeneratedMessage.FieldAccessorTable internalGetFieldAccessorTable()
+			{
+				return FunctionInfo.internal_static_jscomp_FunctionInformationMap_fieldAccessorTable;
+			}
+
+			Message MessageOrBuilder.getDefaultInstanceForType()
+			{
+				return this.getDefaultInstanceForType();
+			}
+
+			MessageLite MessageLiteOrBuilder.getDefaultInstanceForType()
+			{
+				return this.getDefaultInstanceForType();
 			}
 		}
 	}

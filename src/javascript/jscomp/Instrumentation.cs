@@ -274,7 +274,7 @@ namespace com.google.javascript.jscomp
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 246, 104 })]
-		protected internal global::com.google.javascript.jscomp.Instrumentation.Builder newBuilderForType(global::com.google.protobuf.GeneratedMessage.BuilderParent parent)
+		protected internal override global::com.google.javascript.jscomp.Instrumentation.Builder newBuilderForType(global::com.google.protobuf.GeneratedMessage.BuilderParent parent)
 		{
 			// Builders created with a parent notify that parent through onChanged when they are
 			// edited.
@@ -701,11 +701,16 @@ namespace com.google.javascript.jscomp
 			return this.getDefaultInstanceForType();
 		}
 
-		[global::IKVM.Attributes.HideFromJava]
-		protected Instrumentation(global::System.Runtime.Serialization.SerializationInfo A_1, global::System.Runtime.Serialization.StreamingContext A_2)
-			: base(A_1, A_2)
-		{
-		}
+		private int bitField0_;
+		private object reportDefined_;
+		private object reportCall_;
+		private object reportExit_;
+		private global::com.google.protobuf.LazyStringList declarationToRemove_;
+		private global::com.google.protobuf.LazyStringList init_;
+		private object appNameSetter_;
+		private byte memoizedIsInitialized;
+		private int memoizedSerializedSize;
+		private static readonly global::com.google.javascript.jscomp.Instrumentation defaultInstance;
 
 		[global::IKVM.Attributes.Signature("Lcom/google/protobuf/GeneratedMessage$Builder<Lcom/google/javascript/jscomp/Instrumentation$Builder;>;Lcom/google/javascript/jscomp/InstrumentationOrBuilder;")]
 		[global::IKVM.Attributes.SourceFile("Instrumentation.java")]
@@ -725,7 +730,7 @@ namespace com.google.javascript.jscomp
 				global::com.google.javascript.jscomp.Instrumentation instrumentation = this.buildPartial();
 				if (!instrumentation.isInitialized())
 				{
-					throw java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(global::com.google.protobuf.AbstractMessage.Builder.newUninitializedMessageException(instrumentation));
+					throw global::ikvm.runtime.Util.mapException(global::com.google.protobuf.AbstractMessage.Builder.newUninitializedMessageException(instrumentation));
 				}
 				return instrumentation;
 			}
@@ -747,7 +752,7 @@ namespace com.google.javascript.jscomp
 				204
 			})]
 			[global::IKVM.Attributes.Throws(new string[] { "java.io.IOException" })]
-			public global::com.google.javascript.jscomp.Instrumentation.Builder mergeFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
+			public override global::com.google.javascript.jscomp.Instrumentation.Builder mergeFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
 			{
 				global::com.google.protobuf.UnknownFieldSet.Builder builder = global::com.google.protobuf.UnknownFieldSet.newBuilder(this.getUnknownFields());
 				while (true)
@@ -936,7 +941,7 @@ namespace com.google.javascript.jscomp
 				global::com.google.javascript.jscomp.Instrumentation instrumentation = this.buildPartial();
 				if (!instrumentation.isInitialized())
 				{
-					throw java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(global::com.google.protobuf.AbstractMessage.Builder.newUninitializedMessageException(instrumentation).asInvalidProtocolBufferException());
+					throw global::ikvm.runtime.Util.mapException(global::com.google.protobuf.AbstractMessage.Builder.newUninitializedMessageException(instrumentation).asInvalidProtocolBufferException());
 				}
 				return instrumentation;
 			}
@@ -977,7 +982,7 @@ namespace com.google.javascript.jscomp
 				143, 109, 109, 145, 143, 109, 104, 132,
 				109, 104, 102
 			})]
-			public global::com.google.javascript.jscomp.Instrumentation buildPartial()
+			public override global::com.google.javascript.jscomp.Instrumentation buildPartial()
 			{
 				global::com.google.javascript.jscomp.Instrumentation instrumentation = new global::com.google.javascript.jscomp.Instrumentation(this, null);
 				// num snapshots the builder bits before the list branches below clear bits 8 and
@@ -1043,7 +1048,6 @@ namespace com.google.javascript.jscomp
 				// value and presence bit.
 				if (value == null)
 				{
-					java.lang.Throwable.__n350b49d78442d68bfb57f494();
 					throw new global::java.lang.NullPointerException();
 				}
 				this.bitField0_ |= 1;
@@ -1061,7 +1065,6 @@ namespace com.google.javascript.jscomp
 			{
 				if (value == null)
 				{
-					java.lang.Throwable.__n350b49d78442d68bfb57f494();
 					throw new global::java.lang.NullPointerException();
 				}
 				this.bitField0_ |= 2;
@@ -1079,7 +1082,6 @@ namespace com.google.javascript.jscomp
 			{
 				if (value == null)
 				{
-					java.lang.Throwable.__n350b49d78442d68bfb57f494();
 					throw new global::java.lang.NullPointerException();
 				}
 				this.bitField0_ |= 4;
@@ -1102,7 +1104,6 @@ namespace com.google.javascript.jscomp
 				{
 					global::com.google.javascript.jscomp.Instrumentation.Builder builder;
 					builder = this;
-					global::com.google.protobuf.LazyStringArrayList.dja();
 					builder.declarationToRemove_ = new global::com.google.protobuf.LazyStringArrayList((global::java.util.List)this.declarationToRemove_);
 					this.bitField0_ |= 8;
 				}
@@ -1120,7 +1121,6 @@ namespace com.google.javascript.jscomp
 				{
 					global::com.google.javascript.jscomp.Instrumentation.Builder builder;
 					builder = this;
-					global::com.google.protobuf.LazyStringArrayList.dja();
 					builder.init_ = new global::com.google.protobuf.LazyStringArrayList((global::java.util.List)this.init_);
 					this.bitField0_ |= 16;
 				}
@@ -1135,7 +1135,6 @@ namespace com.google.javascript.jscomp
 			{
 				if (value == null)
 				{
-					java.lang.Throwable.__n350b49d78442d68bfb57f494();
 					throw new global::java.lang.NullPointerException();
 				}
 				// Builder presence bit for appNameSetter is 32; buildPartial maps it to message
@@ -1184,7 +1183,7 @@ namespace com.google.javascript.jscomp
 			[global::IKVM.Attributes.LineNumberTable(new byte[] {
 				161, 109, 104, 143, 104
 			})]
-			public global::com.google.javascript.jscomp.Instrumentation.Builder mergeFrom(global::com.google.protobuf.Message other)
+			public override global::com.google.javascript.jscomp.Instrumentation.Builder mergeFrom(global::com.google.protobuf.Message other)
 			{
 				// Any other message type goes through the generic field-by-field merge of the base
 				// class.
@@ -1406,7 +1405,6 @@ namespace com.google.javascript.jscomp
 			{
 				if (value == null)
 				{
-					java.lang.Throwable.__n350b49d78442d68bfb57f494();
 					throw new global::java.lang.NullPointerException();
 				}
 				this.ensureDeclarationToRemoveIsMutable();
@@ -1424,7 +1422,6 @@ namespace com.google.javascript.jscomp
 			{
 				if (value == null)
 				{
-					java.lang.Throwable.__n350b49d78442d68bfb57f494();
 					throw new global::java.lang.NullPointerException();
 				}
 				this.ensureDeclarationToRemoveIsMutable();
@@ -1504,7 +1501,6 @@ namespace com.google.javascript.jscomp
 			{
 				if (value == null)
 				{
-					java.lang.Throwable.__n350b49d78442d68bfb57f494();
 					throw new global::java.lang.NullPointerException();
 				}
 				this.ensureInitIsMutable();
@@ -1521,7 +1517,6 @@ namespace com.google.javascript.jscomp
 			{
 				if (value == null)
 				{
-					java.lang.Throwable.__n350b49d78442d68bfb57f494();
 					throw new global::java.lang.NullPointerException();
 				}
 				this.ensureInitIsMutable();
@@ -1626,6 +1621,14 @@ namespace com.google.javascript.jscomp
 			{
 				return this.getDefaultInstanceForType();
 			}
+
+			private int bitField0_;
+			private object reportDefined_;
+			private object reportCall_;
+			private object reportExit_;
+			private global::com.google.protobuf.LazyStringList declarationToRemove_;
+			private global::com.google.protobuf.LazyStringList init_;
+			private object appNameSetter_;
 		}
 
 		// Marker type that only selects the internal constructors with an extra parameter, so they

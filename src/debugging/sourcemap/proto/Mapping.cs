@@ -188,7 +188,7 @@ namespace com.google.debugging.sourcemap.proto
 			/// Creates a builder attached to a parent builder, so edits to it mark the parent as
 			/// changed.
 			/// </summary>
-			protected internal global::com.google.debugging.sourcemap.proto.Mapping.OriginalMapping.Builder newBuilderForType(global::com.google.protobuf.GeneratedMessage.BuilderParent parent)
+			protected internal override global::com.google.debugging.sourcemap.proto.Mapping.OriginalMapping.Builder newBuilderForType(global::com.google.protobuf.GeneratedMessage.BuilderParent parent)
 			{
 				global::com.google.debugging.sourcemap.proto.Mapping.OriginalMapping.Builder result = new global::com.google.debugging.sourcemap.proto.Mapping.OriginalMapping.Builder(parent);
 				return result;
@@ -455,7 +455,7 @@ namespace com.google.debugging.sourcemap.proto
 				/// filtered. An unset field therefore carries its default value, and the bits alone
 				/// decide what is serialized.
 				/// </summary>
-				public global::com.google.debugging.sourcemap.proto.Mapping.OriginalMapping buildPartial()
+				public override global::com.google.debugging.sourcemap.proto.Mapping.OriginalMapping buildPartial()
 				{
 					global::com.google.debugging.sourcemap.proto.Mapping.OriginalMapping originalMapping = new global::com.google.debugging.sourcemap.proto.Mapping.OriginalMapping(this);
 					int fromBitField = this.bitField0_;
@@ -550,7 +550,7 @@ namespace com.google.debugging.sourcemap.proto
 				{
 					return global::com.google.debugging.sourcemap.proto.Mapping.OriginalMapping.Builder.create().mergeFrom(this.buildPartial());
 				}
-				public global::com.google.debugging.sourcemap.proto.Mapping.OriginalMapping.Builder mergeFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
+				public override global::com.google.debugging.sourcemap.proto.Mapping.OriginalMapping.Builder mergeFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
 				{
 					// Unknown fields already on the builder are kept, and new ones read here are
 					// appended to them.
@@ -603,7 +603,7 @@ namespace com.google.debugging.sourcemap.proto
 				/// A message of a different type is merged field by field through reflection in the
 				/// base class.
 				/// </summary>
-				public global::com.google.debugging.sourcemap.proto.Mapping.OriginalMapping.Builder mergeFrom(global::com.google.protobuf.Message other)
+				public override global::com.google.debugging.sourcemap.proto.Mapping.OriginalMapping.Builder mergeFrom(global::com.google.protobuf.Message other)
 				{
 					if (other is global::com.google.debugging.sourcemap.proto.Mapping.OriginalMapping)
 					{
@@ -750,7 +750,22 @@ namespace com.google.debugging.sourcemap.proto
 				{
 					return this.getDefaultInstanceForType();
 				}
+
+				private int bitField0_;
+				private object originalFile_;
+				private int lineNumber_;
+				private int columnPosition_;
+				private object identifier_;
 			}
+
+			private int bitField0_;
+			private object originalFile_;
+			private int lineNumber_;
+			private int columnPosition_;
+			private object identifier_;
+			private byte memoizedIsInitialized;
+			private int memoizedSerializedSize;
+			private static readonly global::com.google.debugging.sourcemap.proto.Mapping.OriginalMapping defaultInstance;
 		}
 
 		[global::System.Serializable]
@@ -872,7 +887,7 @@ namespace com.google.debugging.sourcemap.proto
 				/// The nested message comes either from the plain field or from the field builder,
 				/// depending on which one currently owns it.
 				/// </summary>
-				public global::com.google.debugging.sourcemap.proto.Mapping.LineMapping buildPartial()
+				public override global::com.google.debugging.sourcemap.proto.Mapping.LineMapping buildPartial()
 				{
 					global::com.google.debugging.sourcemap.proto.Mapping.LineMapping lineMapping = new global::com.google.debugging.sourcemap.proto.Mapping.LineMapping(this);
 					int fromBitField = this.bitField0_;
@@ -1036,7 +1051,7 @@ namespace com.google.debugging.sourcemap.proto
 				/// Tags are 8 = field 1 varint, 16 = field 2 varint and 26 = field 3
 				/// length-delimited; 0 ends the input.
 				/// </summary>
-				public global::com.google.debugging.sourcemap.proto.Mapping.LineMapping.Builder mergeFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
+				public override global::com.google.debugging.sourcemap.proto.Mapping.LineMapping.Builder mergeFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
 				{
 					global::com.google.protobuf.UnknownFieldSet.Builder builder = global::com.google.protobuf.UnknownFieldSet.newBuilder(((global::com.google.protobuf.GeneratedMessage.Builder)this).getUnknownFields());
 					while (true)
@@ -1091,7 +1106,7 @@ namespace com.google.debugging.sourcemap.proto
 					this.onChanged();
 					return this;
 				}
-				public global::com.google.debugging.sourcemap.proto.Mapping.LineMapping.Builder mergeFrom(global::com.google.protobuf.Message other)
+				public override global::com.google.debugging.sourcemap.proto.Mapping.LineMapping.Builder mergeFrom(global::com.google.protobuf.Message other)
 				{
 					if (other is global::com.google.debugging.sourcemap.proto.Mapping.LineMapping)
 					{
@@ -1225,6 +1240,12 @@ namespace com.google.debugging.sourcemap.proto
 				{
 					return this.getDefaultInstanceForType();
 				}
+
+				private int bitField0_;
+				private int lineNumber_;
+				private int columnPosition_;
+				private global::com.google.debugging.sourcemap.proto.Mapping.OriginalMapping originalMapping_;
+				private global::com.google.protobuf.SingleFieldBuilder originalMappingBuilder_;
 			}
 
 			global::com.google.protobuf.Message global::com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
@@ -1288,7 +1309,7 @@ namespace com.google.debugging.sourcemap.proto
 			{
 				return global::com.google.debugging.sourcemap.proto.Mapping.LineMapping.newBuilder().mergeFrom(prototype);
 			}
-			protected internal global::com.google.debugging.sourcemap.proto.Mapping.LineMapping.Builder newBuilderForType(global::com.google.protobuf.GeneratedMessage.BuilderParent parent)
+			protected internal override global::com.google.debugging.sourcemap.proto.Mapping.LineMapping.Builder newBuilderForType(global::com.google.protobuf.GeneratedMessage.BuilderParent parent)
 			{
 				global::com.google.debugging.sourcemap.proto.Mapping.LineMapping.Builder result = new global::com.google.debugging.sourcemap.proto.Mapping.LineMapping.Builder(parent);
 				return result;
@@ -1405,6 +1426,14 @@ namespace com.google.debugging.sourcemap.proto
 			{
 				return ((global::com.google.debugging.sourcemap.proto.Mapping.LineMapping.Builder)global::com.google.debugging.sourcemap.proto.Mapping.LineMapping.newBuilder().mergeFrom(input, extensionRegistry)).buildParsed();
 			}
+
+			private int bitField0_;
+			private int lineNumber_;
+			private int columnPosition_;
+			private global::com.google.debugging.sourcemap.proto.Mapping.OriginalMapping originalMapping_;
+			private byte memoizedIsInitialized;
+			private int memoizedSerializedSize;
+			private static readonly global::com.google.debugging.sourcemap.proto.Mapping.LineMapping defaultInstance;
 		}
 
 		/// <summary>
@@ -1413,6 +1442,14 @@ namespace com.google.debugging.sourcemap.proto
 		[global::IKVM.Attributes.SourceFile("Mapping.java")]
 		public interface OriginalMappingOrBuilder : global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder
 		{
+			bool hasOriginalFile();
+			string getOriginalFile();
+			bool hasLineNumber();
+			int getLineNumber();
+			bool hasColumnPosition();
+			int getColumnPosition();
+			bool hasIdentifier();
+			string getIdentifier();
 		}
 
 		/// <summary>
@@ -1421,6 +1458,35 @@ namespace com.google.debugging.sourcemap.proto
 		[global::IKVM.Attributes.SourceFile("Mapping.java")]
 		public interface LineMappingOrBuilder : global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder
 		{
+			bool hasLineNumber();
+			int getLineNumber();
+			bool hasColumnPosition();
+			int getColumnPosition();
+			bool hasOriginalMapping();
+			global::com.google.debugging.sourcemap.proto.Mapping.OriginalMapping getOriginalMapping();
+			global::com.google.debugging.sourcemap.proto.Mapping.OriginalMappingOrBuilder getOriginalMappingOrBuilder();
+		}
+
+		private static readonly global::com.google.protobuf.Descriptors.Descriptor originalMappingDescriptor = new global::com.google.protobuf.Descriptors.Descriptor("com.google.debugging.sourcemap.proto.OriginalMapping", new global::com.google.protobuf.Descriptors.FieldDescriptor("originalFile", 1), new global::com.google.protobuf.Descriptors.FieldDescriptor("lineNumber", 2), new global::com.google.protobuf.Descriptors.FieldDescriptor("columnPosition", 3), new global::com.google.protobuf.Descriptors.FieldDescriptor("identifier", 4));
+		private static readonly global::com.google.protobuf.GeneratedMessage.FieldAccessorTable originalMappingFieldAccessorTable = new global::com.google.protobuf.GeneratedMessage.FieldAccessorTable(global::com.google.debugging.sourcemap.proto.Mapping.originalMappingDescriptor);
+		private static readonly global::com.google.protobuf.Descriptors.Descriptor lineMappingDescriptor = new global::com.google.protobuf.Descriptors.Descriptor("com.google.debugging.sourcemap.proto.LineMapping", new global::com.google.protobuf.Descriptors.FieldDescriptor("lineNumber", 1), new global::com.google.protobuf.Descriptors.FieldDescriptor("columnPosition", 2), new global::com.google.protobuf.Descriptors.FieldDescriptor("originalMapping", 3));
+		private static readonly global::com.google.protobuf.GeneratedMessage.FieldAccessorTable lineMappingFieldAccessorTable = new global::com.google.protobuf.GeneratedMessage.FieldAccessorTable(global::com.google.debugging.sourcemap.proto.Mapping.lineMappingDescriptor);
+
+		internal static global::com.google.protobuf.Descriptors.Descriptor getOriginalMappingDescriptor()
+		{
+			return global::com.google.debugging.sourcemap.proto.Mapping.originalMappingDescriptor;
+		}
+		internal static global::com.google.protobuf.GeneratedMessage.FieldAccessorTable getOriginalMappingFieldAccessorTable()
+		{
+			return global::com.google.debugging.sourcemap.proto.Mapping.originalMappingFieldAccessorTable;
+		}
+		internal static global::com.google.protobuf.Descriptors.Descriptor getLineMappingDescriptor()
+		{
+			return global::com.google.debugging.sourcemap.proto.Mapping.lineMappingDescriptor;
+		}
+		internal static global::com.google.protobuf.GeneratedMessage.FieldAccessorTable getLineMappingFieldAccessorTable()
+		{
+			return global::com.google.debugging.sourcemap.proto.Mapping.lineMappingFieldAccessorTable;
 		}
 	}
 }
