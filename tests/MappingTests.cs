@@ -194,6 +194,9 @@ namespace Messages.Tests
 			Assert.False(builder.build().hasOriginalMapping());
 			Assert.False(builder.build().getOriginalMapping().hasOriginalFile());
 			Assert.Throws<java.lang.NullPointerException>(() => Mapping.LineMapping.newBuilder().setOriginalMapping((Mapping.OriginalMapping)null));
+			// Once the nested builder exists, null is refused there too and the field is kept.
+			Assert.Throws<java.lang.NullPointerException>(() => builder.setOriginalMapping((Mapping.OriginalMapping)null));
+			Assert.Same(Mapping.OriginalMapping.getDefaultInstance(), builder.build().getOriginalMapping());
 		}
 
 		[Fact]

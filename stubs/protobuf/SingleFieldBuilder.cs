@@ -56,6 +56,10 @@ namespace com.google.protobuf
 
 		public void setMessage(global::com.google.protobuf.GeneratedMessage message)
 		{
+			if (message == null)
+			{
+				throw new global::java.lang.NullPointerException();
+			}
 			this.message = message;
 			this.builder = null;
 			this.markDirty();
