@@ -1,7 +1,7 @@
 // Stand-ins for the protocol-buffer runtime's lazy string lists, the holders of repeated string
 // fields: each entry is a string or the ByteString read from the wire, decoded when it is read
 // and encoded when it is written. UnmodifiableLazyStringList is the frozen form that a built
-// message keeps; LazyStringArrayList.diz is the shared empty list.
+// message keeps; LazyStringArrayList.EMPTY is the shared empty list.
 namespace com.google.protobuf
 {
 	public interface LazyStringList : global::java.util.List
@@ -11,7 +11,7 @@ namespace com.google.protobuf
 
 	public class LazyStringArrayList : global::java.util.ArrayList, global::com.google.protobuf.LazyStringList
 	{
-		public static readonly global::com.google.protobuf.LazyStringList diz = new global::com.google.protobuf.UnmodifiableLazyStringList(new global::com.google.protobuf.LazyStringArrayList());
+		public static readonly global::com.google.protobuf.LazyStringList EMPTY = new global::com.google.protobuf.UnmodifiableLazyStringList(new global::com.google.protobuf.LazyStringArrayList());
 
 		public LazyStringArrayList()
 		{

@@ -321,8 +321,8 @@ namespace com.google.javascript.jscomp
 			this.reportDefined_ = "";
 			this.reportCall_ = "";
 			this.reportExit_ = "";
-			this.declarationToRemove_ = global::com.google.protobuf.LazyStringArrayList.diz;
-			this.init_ = global::com.google.protobuf.LazyStringArrayList.diz;
+			this.declarationToRemove_ = global::com.google.protobuf.LazyStringArrayList.EMPTY;
+			this.init_ = global::com.google.protobuf.LazyStringArrayList.EMPTY;
 			this.appNameSetter_ = "";
 		}
 
@@ -916,8 +916,8 @@ namespace com.google.javascript.jscomp
 				this.reportDefined_ = "";
 				this.reportCall_ = "";
 				this.reportExit_ = "";
-				this.declarationToRemove_ = global::com.google.protobuf.LazyStringArrayList.diz;
-				this.init_ = global::com.google.protobuf.LazyStringArrayList.diz;
+				this.declarationToRemove_ = global::com.google.protobuf.LazyStringArrayList.EMPTY;
+				this.init_ = global::com.google.protobuf.LazyStringArrayList.EMPTY;
 				this.appNameSetter_ = "";
 				this.maybeForceBuilderInitialization();
 			}
@@ -969,8 +969,8 @@ namespace com.google.javascript.jscomp
 				this.reportDefined_ = "";
 				this.reportCall_ = "";
 				this.reportExit_ = "";
-				this.declarationToRemove_ = global::com.google.protobuf.LazyStringArrayList.diz;
-				this.init_ = global::com.google.protobuf.LazyStringArrayList.diz;
+				this.declarationToRemove_ = global::com.google.protobuf.LazyStringArrayList.EMPTY;
+				this.init_ = global::com.google.protobuf.LazyStringArrayList.EMPTY;
 				this.appNameSetter_ = "";
 				this.maybeForceBuilderInitialization();
 			}
@@ -1161,9 +1161,9 @@ namespace com.google.javascript.jscomp
 				this.bitField0_ &= -3;
 				this.reportExit_ = "";
 				this.bitField0_ &= -5;
-				this.declarationToRemove_ = global::com.google.protobuf.LazyStringArrayList.diz;
+				this.declarationToRemove_ = global::com.google.protobuf.LazyStringArrayList.EMPTY;
 				this.bitField0_ &= -9;
-				this.init_ = global::com.google.protobuf.LazyStringArrayList.diz;
+				this.init_ = global::com.google.protobuf.LazyStringArrayList.EMPTY;
 				this.bitField0_ &= -17;
 				this.appNameSetter_ = "";
 				this.bitField0_ &= -33;
@@ -1452,7 +1452,7 @@ namespace com.google.javascript.jscomp
 			{
 				// The shared empty list replaces the entries; clearing bit 8 makes the next add
 				// copy it instead of mutating the shared list.
-				this.declarationToRemove_ = global::com.google.protobuf.LazyStringArrayList.diz;
+				this.declarationToRemove_ = global::com.google.protobuf.LazyStringArrayList.EMPTY;
 				this.bitField0_ &= -9;
 				this.onChanged();
 				return this;
@@ -1546,7 +1546,7 @@ namespace com.google.javascript.jscomp
 			{
 				// The shared empty list replaces the entries; clearing bit 16 makes the next add
 				// copy it instead of mutating the shared list.
-				this.init_ = global::com.google.protobuf.LazyStringArrayList.diz;
+				this.init_ = global::com.google.protobuf.LazyStringArrayList.EMPTY;
 				this.bitField0_ &= -17;
 				this.onChanged();
 				return this;
