@@ -126,8 +126,8 @@ namespace com.google.javascript.jscomp
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {
 			159, 152, 233, 160, 188, 231, 97, 231, 159, 36
 		})]
-		private Instrumentation(global::com.google.javascript.jscomp.Instrumentation.Builder A_1)
-			: base(A_1)
+		private Instrumentation(global::com.google.javascript.jscomp.Instrumentation.Builder builder)
+			: base(builder)
 		{
 			// Both memo fields start at -1 so the first isInitialized and getSerializedSize calls
 			// compute their values.
@@ -305,7 +305,7 @@ namespace com.google.javascript.jscomp
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {
 			159, 154, 232, 160, 186, 231, 97, 231, 159, 37
 		})]
-		private Instrumentation(bool A_1)
+		private Instrumentation(bool dummy)
 		{
 			this.memoizedIsInitialized = unchecked((byte)(-1));
 			this.memoizedSerializedSize = -1;
@@ -571,110 +571,82 @@ namespace com.google.javascript.jscomp
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(5)]
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic)]
-		internal Instrumentation(global::com.google.javascript.jscomp.Instrumentation.Builder A_1, global::com.google.javascript.jscomp.Instrumentation.ConstructorToken A_2)
-			: this(A_1)
+		internal Instrumentation(global::com.google.javascript.jscomp.Instrumentation.Builder builder, global::com.google.javascript.jscomp.Instrumentation.ConstructorToken token)
+			: this(builder)
 		{
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(5)]
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Static)]
-		internal static object assignReportDefined(global::com.google.javascript.jscomp.Instrumentation A_0, object A_1)
+		internal static object assignReportDefined(global::com.google.javascript.jscomp.Instrumentation message, object value)
 		{
-			global::com.google.javascript.jscomp.Instrumentation instrumentation = A_0;
-			object obj = A_1;
-			global::com.google.javascript.jscomp.Instrumentation instrumentation2 = instrumentation;
-			object obj2 = obj;
 			// Direct field writes used only while buildPartial assembles a new message.
-			instrumentation2.reportDefined_ = obj;
-			return obj2;
+			message.reportDefined_ = value;
+			return value;
 		}
 
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.LineNumberTable(5)]
-		internal static object assignReportCall(global::com.google.javascript.jscomp.Instrumentation A_0, object A_1)
+		internal static object assignReportCall(global::com.google.javascript.jscomp.Instrumentation message, object value)
 		{
-			global::com.google.javascript.jscomp.Instrumentation instrumentation = A_0;
-			object obj = A_1;
-			global::com.google.javascript.jscomp.Instrumentation instrumentation2 = instrumentation;
-			object obj2 = obj;
-			instrumentation2.reportCall_ = obj;
-			return obj2;
+			message.reportCall_ = value;
+			return value;
 		}
 
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.LineNumberTable(5)]
-		internal static object assignReportExit(global::com.google.javascript.jscomp.Instrumentation A_0, object A_1)
+		internal static object assignReportExit(global::com.google.javascript.jscomp.Instrumentation message, object value)
 		{
-			global::com.google.javascript.jscomp.Instrumentation instrumentation = A_0;
-			object obj = A_1;
-			global::com.google.javascript.jscomp.Instrumentation instrumentation2 = instrumentation;
-			object obj2 = obj;
-			instrumentation2.reportExit_ = obj;
-			return obj2;
+			message.reportExit_ = value;
+			return value;
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(5)]
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Static)]
-		internal static global::com.google.protobuf.LazyStringList assignDeclarationToRemove(global::com.google.javascript.jscomp.Instrumentation A_0, global::com.google.protobuf.LazyStringList A_1)
+		internal static global::com.google.protobuf.LazyStringList assignDeclarationToRemove(global::com.google.javascript.jscomp.Instrumentation message, global::com.google.protobuf.LazyStringList value)
 		{
-			global::com.google.javascript.jscomp.Instrumentation instrumentation = A_0;
-			global::com.google.protobuf.LazyStringList lazyStringList = A_1;
-			global::com.google.javascript.jscomp.Instrumentation instrumentation2 = instrumentation;
-			global::com.google.protobuf.LazyStringList lazyStringList2 = lazyStringList;
-			instrumentation2.declarationToRemove_ = lazyStringList;
-			return lazyStringList2;
+			message.declarationToRemove_ = value;
+			return value;
 		}
 
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.LineNumberTable(5)]
-		internal static global::com.google.protobuf.LazyStringList assignInit(global::com.google.javascript.jscomp.Instrumentation A_0, global::com.google.protobuf.LazyStringList A_1)
+		internal static global::com.google.protobuf.LazyStringList assignInit(global::com.google.javascript.jscomp.Instrumentation message, global::com.google.protobuf.LazyStringList value)
 		{
-			global::com.google.javascript.jscomp.Instrumentation instrumentation = A_0;
-			global::com.google.protobuf.LazyStringList lazyStringList = A_1;
-			global::com.google.javascript.jscomp.Instrumentation instrumentation2 = instrumentation;
-			global::com.google.protobuf.LazyStringList lazyStringList2 = lazyStringList;
-			instrumentation2.init_ = lazyStringList;
-			return lazyStringList2;
+			message.init_ = value;
+			return value;
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(5)]
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Static)]
-		internal static object assignAppNameSetter(global::com.google.javascript.jscomp.Instrumentation A_0, object A_1)
+		internal static object assignAppNameSetter(global::com.google.javascript.jscomp.Instrumentation message, object value)
 		{
-			global::com.google.javascript.jscomp.Instrumentation instrumentation = A_0;
-			object obj = A_1;
-			global::com.google.javascript.jscomp.Instrumentation instrumentation2 = instrumentation;
-			object obj2 = obj;
-			instrumentation2.appNameSetter_ = obj;
-			return obj2;
+			message.appNameSetter_ = value;
+			return value;
 		}
 
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.LineNumberTable(5)]
-		internal static int assignBitField0(global::com.google.javascript.jscomp.Instrumentation A_0, int A_1)
+		internal static int assignBitField0(global::com.google.javascript.jscomp.Instrumentation message, int value)
 		{
-			global::com.google.javascript.jscomp.Instrumentation instrumentation = A_0;
-			int num = A_1;
-			global::com.google.javascript.jscomp.Instrumentation instrumentation2 = instrumentation;
-			int num2 = num;
 			// Sets the message presence bits computed in buildPartial; values follow the message
 			// layout 1, 2, 4, 8.
-			instrumentation2.bitField0_ = num;
-			return num2;
+			message.bitField0_ = value;
+			return value;
 		}
 
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.LineNumberTable(5)]
-		internal static global::com.google.protobuf.LazyStringList declarationToRemoveOf(global::com.google.javascript.jscomp.Instrumentation A_0)
+		internal static global::com.google.protobuf.LazyStringList declarationToRemoveOf(global::com.google.javascript.jscomp.Instrumentation message)
 		{
-			return A_0.declarationToRemove_;
+			return message.declarationToRemove_;
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(5)]
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Static)]
-		internal static global::com.google.protobuf.LazyStringList initOf(global::com.google.javascript.jscomp.Instrumentation A_0)
+		internal static global::com.google.protobuf.LazyStringList initOf(global::com.google.javascript.jscomp.Instrumentation message)
 		{
-			return A_0.init_;
+			return message.init_;
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {
@@ -739,9 +711,9 @@ namespace com.google.javascript.jscomp
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Static)]
 			[global::IKVM.Attributes.LineNumberTable(363)]
 			[global::IKVM.Attributes.Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
-			internal static global::com.google.javascript.jscomp.Instrumentation buildParsedOf(global::com.google.javascript.jscomp.Instrumentation.Builder A_0)
+			internal static global::com.google.javascript.jscomp.Instrumentation buildParsedOf(global::com.google.javascript.jscomp.Instrumentation.Builder builder)
 			{
-				return A_0.buildParsed();
+				return builder.buildParsed();
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -899,8 +871,8 @@ namespace com.google.javascript.jscomp
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic)]
 			[global::IKVM.Attributes.LineNumberTable(363)]
-			internal Builder(global::com.google.protobuf.GeneratedMessage.BuilderParent A_1, global::com.google.javascript.jscomp.Instrumentation.ConstructorToken A_2)
-				: this(A_1)
+			internal Builder(global::com.google.protobuf.GeneratedMessage.BuilderParent parent, global::com.google.javascript.jscomp.Instrumentation.ConstructorToken token)
+				: this(parent)
 			{
 			}
 
@@ -910,8 +882,8 @@ namespace com.google.javascript.jscomp
 				100, 235, 100, 235, 120, 235, 120, 235,
 				158, 86, 104
 			})]
-			private Builder(global::com.google.protobuf.GeneratedMessage.BuilderParent A_1)
-				: base(A_1)
+			private Builder(global::com.google.protobuf.GeneratedMessage.BuilderParent parent)
+				: base(parent)
 			{
 				this.reportDefined_ = "";
 				this.reportCall_ = "";
@@ -1272,11 +1244,11 @@ namespace com.google.javascript.jscomp
 			[global::IKVM.Attributes.LineNumberTable(new byte[] {
 				161, 249, 110, 103, 104
 			})]
-			internal void setReportDefined(global::com.google.protobuf.ByteString A_1)
+			internal void setReportDefined(global::com.google.protobuf.ByteString value)
 			{
 				// Stores raw bytes without UTF-8 checks; decoding happens in the getter.
 				this.bitField0_ |= 1;
-				this.reportDefined_ = A_1;
+				this.reportDefined_ = value;
 				this.onChanged();
 			}
 
@@ -1319,10 +1291,10 @@ namespace com.google.javascript.jscomp
 			[global::IKVM.Attributes.LineNumberTable(new byte[] {
 				162, 29, 110, 103, 104
 			})]
-			internal void setReportCall(global::com.google.protobuf.ByteString A_1)
+			internal void setReportCall(global::com.google.protobuf.ByteString value)
 			{
 				this.bitField0_ |= 2;
-				this.reportCall_ = A_1;
+				this.reportCall_ = value;
 				this.onChanged();
 			}
 
@@ -1365,10 +1337,10 @@ namespace com.google.javascript.jscomp
 			[global::IKVM.Attributes.LineNumberTable(new byte[] {
 				162, 65, 110, 103, 104
 			})]
-			internal void setReportExit(global::com.google.protobuf.ByteString A_1)
+			internal void setReportExit(global::com.google.protobuf.ByteString value)
 			{
 				this.bitField0_ |= 4;
-				this.reportExit_ = A_1;
+				this.reportExit_ = value;
 				this.onChanged();
 			}
 
@@ -1462,11 +1434,11 @@ namespace com.google.javascript.jscomp
 			[global::IKVM.Attributes.LineNumberTable(new byte[] {
 				162, 121, 102, 108, 104
 			})]
-			internal void addDeclarationToRemove(global::com.google.protobuf.ByteString A_1)
+			internal void addDeclarationToRemove(global::com.google.protobuf.ByteString value)
 			{
 				// Bytes are appended after the copy-on-write check, like the String overload.
 				this.ensureDeclarationToRemoveIsMutable();
-				this.declarationToRemove_.@add(A_1);
+				this.declarationToRemove_.@add(value);
 				this.onChanged();
 			}
 
@@ -1556,10 +1528,10 @@ namespace com.google.javascript.jscomp
 			[global::IKVM.Attributes.LineNumberTable(new byte[] {
 				162, 177, 102, 108, 104
 			})]
-			internal void addInit(global::com.google.protobuf.ByteString A_1)
+			internal void addInit(global::com.google.protobuf.ByteString value)
 			{
 				this.ensureInitIsMutable();
-				this.init_.@add(A_1);
+				this.init_.@add(value);
 				this.onChanged();
 			}
 
@@ -1603,10 +1575,10 @@ namespace com.google.javascript.jscomp
 			[global::IKVM.Attributes.LineNumberTable(new byte[] {
 				162, 213, 111, 103, 104
 			})]
-			internal void setAppNameSetter(global::com.google.protobuf.ByteString A_1)
+			internal void setAppNameSetter(global::com.google.protobuf.ByteString value)
 			{
 				this.bitField0_ |= 32;
-				this.appNameSetter_ = A_1;
+				this.appNameSetter_ = value;
 				this.onChanged();
 			}
 
