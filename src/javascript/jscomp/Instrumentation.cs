@@ -145,56 +145,56 @@ namespace com.google.javascript.jscomp
 		{
 			// -1 means "not yet computed". This is sound because a built message never changes
 			// after buildPartial.
-			int num = this.memoizedSerializedSize;
-			if (num != -1)
+			int size = this.memoizedSerializedSize;
+			if (size != -1)
 			{
-				return num;
+				return size;
 			}
-			num = 0;
+			size = 0;
 			// Each present string costs tag + length varint + bytes. For example, field 1 set to
 			// "abc" gives 1 + 1 + 3 = 5 bytes.
 			if ((this.bitField0_ & 1) == 1)
 			{
-				num += global::com.google.protobuf.CodedOutputStream.computeBytesSize(1, this.getReportDefinedBytes());
+				size += global::com.google.protobuf.CodedOutputStream.computeBytesSize(1, this.getReportDefinedBytes());
 			}
 			if ((this.bitField0_ & 2) == 2)
 			{
-				num += global::com.google.protobuf.CodedOutputStream.computeBytesSize(2, this.getReportCallBytes());
+				size += global::com.google.protobuf.CodedOutputStream.computeBytesSize(2, this.getReportCallBytes());
 			}
 			// Repeated strings are sized without tags first (length varint + bytes); the tags are
 			// added after the loop.
-			int num2 = 0;
+			int dataSize = 0;
 			for (int i = 0; i < this.declarationToRemove_.size(); i++)
 			{
-				num2 += global::com.google.protobuf.CodedOutputStream.computeBytesSizeNoTag(this.declarationToRemove_.getByteString(i));
+				dataSize += global::com.google.protobuf.CodedOutputStream.computeBytesSizeNoTag(this.declarationToRemove_.getByteString(i));
 			}
-			num += num2;
+			size += dataSize;
 			// One tag byte per element, because field numbers 3 and 4 with wire type 2 encode as
 			// the single bytes 26 and 34. For example, entries "ab" and "c" give (1+2) + (1+1) + 2
 			// tags = 7 bytes.
-			num += 1 * this.getDeclarationToRemoveList().size();
-			num2 = 0;
+			size += 1 * this.getDeclarationToRemoveList().size();
+			dataSize = 0;
 			for (int i = 0; i < this.init_.size(); i++)
 			{
-				num2 += global::com.google.protobuf.CodedOutputStream.computeBytesSizeNoTag(this.init_.getByteString(i));
+				dataSize += global::com.google.protobuf.CodedOutputStream.computeBytesSizeNoTag(this.init_.getByteString(i));
 			}
-			num += num2;
-			num += 1 * this.getInitList().size();
+			size += dataSize;
+			size += 1 * this.getInitList().size();
 			if ((this.bitField0_ & 8) == 8)
 			{
-				num += global::com.google.protobuf.CodedOutputStream.computeBytesSize(5, this.getAppNameSetterBytes());
+				size += global::com.google.protobuf.CodedOutputStream.computeBytesSize(5, this.getAppNameSetterBytes());
 			}
 			// Bit 4 is reportExit, which is field 6, so it is counted last to match the write
 			// order. Bit order and field order differ here.
 			if ((this.bitField0_ & 4) == 4)
 			{
-				num += global::com.google.protobuf.CodedOutputStream.computeBytesSize(6, this.getReportExitBytes());
+				size += global::com.google.protobuf.CodedOutputStream.computeBytesSize(6, this.getReportExitBytes());
 			}
 			// Unknown fields kept from parsing are part of the size and are written back
 			// unchanged.
-			num += this.getUnknownFields().getSerializedSize();
-			this.memoizedSerializedSize = num;
-			return num;
+			size += this.getUnknownFields().getSerializedSize();
+			this.memoizedSerializedSize = size;
+			return size;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -278,8 +278,7 @@ namespace com.google.javascript.jscomp
 		{
 			// Builders created with a parent notify that parent through onChanged when they are
 			// edited.
-			global::com.google.javascript.jscomp.Instrumentation.Builder builder = new global::com.google.javascript.jscomp.Instrumentation.Builder(parent, null);
-			return builder;
+			return new global::com.google.javascript.jscomp.Instrumentation.Builder(parent, null);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -652,7 +651,7 @@ namespace com.google.javascript.jscomp
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {
 			162, 222, 107, 108
 		})]
-		static Instrumentation() //Constructor
+		static Instrumentation()
 		{
 			// The default instance is built through the bool constructor, which takes no builder,
 			// and then gets its default field values. All unset getters and the clear methods read
@@ -731,8 +730,8 @@ namespace com.google.javascript.jscomp
 				{
 					// Tag = (field number << 3) | wire type 2. For example, 10 is field 1, 18
 					// field 2, 26 field 3, 34 field 4, 42 field 5 and 50 field 6.
-					int num = input.readTag();
-					switch (num)
+					int tag = input.readTag();
+					switch (tag)
 					{
 						// A tag of 0 means the input ended. The unknown fields collected so far
 						// are stored before returning.
@@ -777,7 +776,7 @@ namespace com.google.javascript.jscomp
 						default:
 							// Unrecognised tags are kept in builder for re-serialization. A false
 							// return ends this message, for example at an end-group tag.
-							if (!base.parseUnknownField(input, builder, extensionRegistry, num))
+							if (!base.parseUnknownField(input, builder, extensionRegistry, tag))
 							{
 								this.setUnknownFields(builder.build());
 								this.onChanged();
@@ -957,24 +956,24 @@ namespace com.google.javascript.jscomp
 			public override global::com.google.javascript.jscomp.Instrumentation buildPartial()
 			{
 				global::com.google.javascript.jscomp.Instrumentation instrumentation = new global::com.google.javascript.jscomp.Instrumentation(this, null);
-				// num snapshots the builder bits before the list branches below clear bits 8 and
-				// 16. The scalar presence bits are translated into num2, which becomes the
-				// message's bitField0_.
-				int num = this.bitField0_;
-				int num2 = 0;
-				if ((num & 1) == 1)
+				// fromBitField snapshots the builder bits before the list branches below clear bits
+				// 8 and 16. The scalar presence bits are translated into toBitField, which becomes
+				// the message's bitField0_.
+				int fromBitField = this.bitField0_;
+				int toBitField = 0;
+				if ((fromBitField & 1) == 1)
 				{
-					num2 |= 1;
+					toBitField |= 1;
 				}
 				global::com.google.javascript.jscomp.Instrumentation.assignReportDefined(instrumentation, this.reportDefined_);
-				if ((num & 2) == 2)
+				if ((fromBitField & 2) == 2)
 				{
-					num2 |= 2;
+					toBitField |= 2;
 				}
 				global::com.google.javascript.jscomp.Instrumentation.assignReportCall(instrumentation, this.reportCall_);
-				if ((num & 4) == 4)
+				if ((fromBitField & 4) == 4)
 				{
-					num2 |= 4;
+					toBitField |= 4;
 				}
 				global::com.google.javascript.jscomp.Instrumentation.assignReportExit(instrumentation, this.reportExit_);
 				// Builder bit 8 means declarationToRemove_ is a private mutable copy, not a
@@ -997,14 +996,14 @@ namespace com.google.javascript.jscomp
 				// Builder bit 32 (appNameSetter) becomes message bit 8. Any change to either
 				// layout must keep this mapping and the matching checks in getSerializedSize,
 				// writeTo and hasAppNameSetter in step.
-				if ((num & 32) == 32)
+				if ((fromBitField & 32) == 32)
 				{
-					num2 |= 8;
+					toBitField |= 8;
 				}
 				global::com.google.javascript.jscomp.Instrumentation.assignAppNameSetter(instrumentation, this.appNameSetter_);
 				// Only presence bits reach the message: 1 = reportDefined, 2 = reportCall, 4 =
 				// reportExit, 8 = appNameSetter. List fields carry no bits there.
-				global::com.google.javascript.jscomp.Instrumentation.assignBitField0(instrumentation, num2);
+				global::com.google.javascript.jscomp.Instrumentation.assignBitField0(instrumentation, toBitField);
 				base.onBuilt();
 				return instrumentation;
 			}
@@ -1074,9 +1073,7 @@ namespace com.google.javascript.jscomp
 				// that the copy now belongs to this builder.
 				if ((this.bitField0_ & 8) != 8)
 				{
-					global::com.google.javascript.jscomp.Instrumentation.Builder builder;
-					builder = this;
-					builder.declarationToRemove_ = new global::com.google.protobuf.LazyStringArrayList((global::java.util.List)this.declarationToRemove_);
+					this.declarationToRemove_ = new global::com.google.protobuf.LazyStringArrayList((global::java.util.List)this.declarationToRemove_);
 					this.bitField0_ |= 8;
 				}
 			}
@@ -1091,9 +1088,7 @@ namespace com.google.javascript.jscomp
 				// Same copy-on-write guard for init_, tracked by bit 16.
 				if ((this.bitField0_ & 16) != 16)
 				{
-					global::com.google.javascript.jscomp.Instrumentation.Builder builder;
-					builder = this;
-					builder.init_ = new global::com.google.protobuf.LazyStringArrayList((global::java.util.List)this.init_);
+					this.init_ = new global::com.google.protobuf.LazyStringArrayList((global::java.util.List)this.init_);
 					this.bitField0_ |= 16;
 				}
 			}
