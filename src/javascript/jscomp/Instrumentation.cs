@@ -470,7 +470,7 @@ namespace com.google.javascript.jscomp
 		{
 			// Each parseFrom overload fills a fresh builder and fails with
 			// InvalidProtocolBufferException on malformed input.
-			return global::com.google.javascript.jscomp.Instrumentation.Builder.buildParsedOf((global::com.google.javascript.jscomp.Instrumentation.Builder)((global::com.google.protobuf.AbstractMessage.Builder)global::com.google.javascript.jscomp.Instrumentation.newBuilder()).mergeFrom(data));
+			return global::com.google.javascript.jscomp.Instrumentation.Builder.buildParsedOf((global::com.google.javascript.jscomp.Instrumentation.Builder)global::com.google.javascript.jscomp.Instrumentation.newBuilder().mergeFrom(data));
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -478,7 +478,7 @@ namespace com.google.javascript.jscomp
 		[global::IKVM.Attributes.Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
 		public static global::com.google.javascript.jscomp.Instrumentation parseFrom(global::com.google.protobuf.ByteString data, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
 		{
-			return global::com.google.javascript.jscomp.Instrumentation.Builder.buildParsedOf((global::com.google.javascript.jscomp.Instrumentation.Builder)((global::com.google.protobuf.AbstractMessage.Builder)global::com.google.javascript.jscomp.Instrumentation.newBuilder()).mergeFrom(data, extensionRegistry));
+			return global::com.google.javascript.jscomp.Instrumentation.Builder.buildParsedOf((global::com.google.javascript.jscomp.Instrumentation.Builder)global::com.google.javascript.jscomp.Instrumentation.newBuilder().mergeFrom(data, extensionRegistry));
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -486,7 +486,7 @@ namespace com.google.javascript.jscomp
 		[global::IKVM.Attributes.Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
 		public static global::com.google.javascript.jscomp.Instrumentation parseFrom(byte[] data)
 		{
-			return global::com.google.javascript.jscomp.Instrumentation.Builder.buildParsedOf((global::com.google.javascript.jscomp.Instrumentation.Builder)((global::com.google.protobuf.AbstractMessage.Builder)global::com.google.javascript.jscomp.Instrumentation.newBuilder()).mergeFrom(data));
+			return global::com.google.javascript.jscomp.Instrumentation.Builder.buildParsedOf((global::com.google.javascript.jscomp.Instrumentation.Builder)global::com.google.javascript.jscomp.Instrumentation.newBuilder().mergeFrom(data));
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -494,7 +494,7 @@ namespace com.google.javascript.jscomp
 		[global::IKVM.Attributes.Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
 		public static global::com.google.javascript.jscomp.Instrumentation parseFrom(byte[] data, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
 		{
-			return global::com.google.javascript.jscomp.Instrumentation.Builder.buildParsedOf((global::com.google.javascript.jscomp.Instrumentation.Builder)((global::com.google.protobuf.AbstractMessage.Builder)global::com.google.javascript.jscomp.Instrumentation.newBuilder()).mergeFrom(data, extensionRegistry));
+			return global::com.google.javascript.jscomp.Instrumentation.Builder.buildParsedOf((global::com.google.javascript.jscomp.Instrumentation.Builder)global::com.google.javascript.jscomp.Instrumentation.newBuilder().mergeFrom(data, extensionRegistry));
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -502,7 +502,7 @@ namespace com.google.javascript.jscomp
 		[global::IKVM.Attributes.Throws(new string[] { "java.io.IOException" })]
 		public static global::com.google.javascript.jscomp.Instrumentation parseFrom(global::java.io.InputStream input)
 		{
-			return global::com.google.javascript.jscomp.Instrumentation.Builder.buildParsedOf((global::com.google.javascript.jscomp.Instrumentation.Builder)((global::com.google.protobuf.AbstractMessage.Builder)global::com.google.javascript.jscomp.Instrumentation.newBuilder()).mergeFrom(input));
+			return global::com.google.javascript.jscomp.Instrumentation.Builder.buildParsedOf((global::com.google.javascript.jscomp.Instrumentation.Builder)global::com.google.javascript.jscomp.Instrumentation.newBuilder().mergeFrom(input));
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -510,7 +510,7 @@ namespace com.google.javascript.jscomp
 		[global::IKVM.Attributes.Throws(new string[] { "java.io.IOException" })]
 		public static global::com.google.javascript.jscomp.Instrumentation parseFrom(global::java.io.InputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
 		{
-			return global::com.google.javascript.jscomp.Instrumentation.Builder.buildParsedOf((global::com.google.javascript.jscomp.Instrumentation.Builder)((global::com.google.protobuf.AbstractMessage.Builder)global::com.google.javascript.jscomp.Instrumentation.newBuilder()).mergeFrom(input, extensionRegistry));
+			return global::com.google.javascript.jscomp.Instrumentation.Builder.buildParsedOf((global::com.google.javascript.jscomp.Instrumentation.Builder)global::com.google.javascript.jscomp.Instrumentation.newBuilder().mergeFrom(input, extensionRegistry));
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -523,7 +523,7 @@ namespace com.google.javascript.jscomp
 			global::com.google.javascript.jscomp.Instrumentation.Builder builder = global::com.google.javascript.jscomp.Instrumentation.newBuilder();
 			// A false return means the stream was already at its end before a length prefix, and
 			// null is returned instead of an empty message.
-			if (((global::com.google.protobuf.AbstractMessage.Builder)builder).mergeDelimitedFrom(input))
+			if (builder.mergeDelimitedFrom(input))
 			{
 				return global::com.google.javascript.jscomp.Instrumentation.Builder.buildParsedOf(builder);
 			}
@@ -538,7 +538,7 @@ namespace com.google.javascript.jscomp
 		public static global::com.google.javascript.jscomp.Instrumentation parseDelimitedFrom(global::java.io.InputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
 		{
 			global::com.google.javascript.jscomp.Instrumentation.Builder builder = global::com.google.javascript.jscomp.Instrumentation.newBuilder();
-			if (((global::com.google.protobuf.AbstractMessage.Builder)builder).mergeDelimitedFrom(input, extensionRegistry))
+			if (builder.mergeDelimitedFrom(input, extensionRegistry))
 			{
 				return global::com.google.javascript.jscomp.Instrumentation.Builder.buildParsedOf(builder);
 			}
@@ -550,7 +550,7 @@ namespace com.google.javascript.jscomp
 		[global::IKVM.Attributes.Throws(new string[] { "java.io.IOException" })]
 		public static global::com.google.javascript.jscomp.Instrumentation parseFrom(global::com.google.protobuf.CodedInputStream input)
 		{
-			return global::com.google.javascript.jscomp.Instrumentation.Builder.buildParsedOf((global::com.google.javascript.jscomp.Instrumentation.Builder)((global::com.google.protobuf.AbstractMessage.Builder)global::com.google.javascript.jscomp.Instrumentation.newBuilder()).mergeFrom(input));
+			return global::com.google.javascript.jscomp.Instrumentation.Builder.buildParsedOf((global::com.google.javascript.jscomp.Instrumentation.Builder)global::com.google.javascript.jscomp.Instrumentation.newBuilder().mergeFrom(input));
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -804,7 +804,7 @@ namespace com.google.javascript.jscomp
 			public global::com.google.javascript.jscomp.Instrumentation.Builder mergeFrom(global::com.google.javascript.jscomp.Instrumentation other)
 			{
 				// Merging the shared default instance is a no-op, since it has no fields set.
-				if ((object)other == (object)global::com.google.javascript.jscomp.Instrumentation.getDefaultInstance())
+				if (other == global::com.google.javascript.jscomp.Instrumentation.getDefaultInstance())
 				{
 					return this;
 				}
@@ -1073,7 +1073,7 @@ namespace com.google.javascript.jscomp
 				// that the copy now belongs to this builder.
 				if ((this.bitField0_ & 8) != 8)
 				{
-					this.declarationToRemove_ = new global::com.google.protobuf.LazyStringArrayList((global::java.util.List)this.declarationToRemove_);
+					this.declarationToRemove_ = new global::com.google.protobuf.LazyStringArrayList(this.declarationToRemove_);
 					this.bitField0_ |= 8;
 				}
 			}
@@ -1088,7 +1088,7 @@ namespace com.google.javascript.jscomp
 				// Same copy-on-write guard for init_, tracked by bit 16.
 				if ((this.bitField0_ & 16) != 16)
 				{
-					this.init_ = new global::com.google.protobuf.LazyStringArrayList((global::java.util.List)this.init_);
+					this.init_ = new global::com.google.protobuf.LazyStringArrayList(this.init_);
 					this.bitField0_ |= 16;
 				}
 			}
@@ -1154,9 +1154,9 @@ namespace com.google.javascript.jscomp
 			{
 				// Any other message type goes through the generic field-by-field merge of the base
 				// class.
-				if ((global::com.google.protobuf.Message)other is global::com.google.javascript.jscomp.Instrumentation)
+				if (other is global::com.google.javascript.jscomp.Instrumentation)
 				{
-					return this.mergeFrom((global::com.google.javascript.jscomp.Instrumentation)(global::com.google.protobuf.Message)other);
+					return this.mergeFrom((global::com.google.javascript.jscomp.Instrumentation)other);
 				}
 				base.mergeFrom(other);
 				return this;
@@ -1347,7 +1347,7 @@ namespace com.google.javascript.jscomp
 			{
 				// A read-only view of the live list. It reflects later builder changes, but writes
 				// through it throw.
-				return global::java.util.Collections.unmodifiableList((global::java.util.List)this.declarationToRemove_);
+				return global::java.util.Collections.unmodifiableList(this.declarationToRemove_);
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1376,7 +1376,7 @@ namespace com.google.javascript.jscomp
 				}
 				this.ensureDeclarationToRemoveIsMutable();
 				// index must already exist in the list; set does not grow it.
-				this.declarationToRemove_.@set(index, (object)value);
+				this.declarationToRemove_.@set(index, value);
 				this.onChanged();
 				return this;
 			}
@@ -1392,7 +1392,7 @@ namespace com.google.javascript.jscomp
 					throw new global::java.lang.NullPointerException();
 				}
 				this.ensureDeclarationToRemoveIsMutable();
-				this.declarationToRemove_.@add((object)value);
+				this.declarationToRemove_.@add(value);
 				this.onChanged();
 				return this;
 			}
@@ -1443,7 +1443,7 @@ namespace com.google.javascript.jscomp
 			[global::IKVM.Attributes.Signature("()Ljava/util/List<Ljava/lang/String;>;")]
 			public global::java.util.List getInitList()
 			{
-				return global::java.util.Collections.unmodifiableList((global::java.util.List)this.init_);
+				return global::java.util.Collections.unmodifiableList(this.init_);
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1471,7 +1471,7 @@ namespace com.google.javascript.jscomp
 					throw new global::java.lang.NullPointerException();
 				}
 				this.ensureInitIsMutable();
-				this.init_.@set(index, (object)value);
+				this.init_.@set(index, value);
 				this.onChanged();
 				return this;
 			}
@@ -1487,7 +1487,7 @@ namespace com.google.javascript.jscomp
 					throw new global::java.lang.NullPointerException();
 				}
 				this.ensureInitIsMutable();
-				this.init_.@add((object)value);
+				this.init_.@add(value);
 				this.onChanged();
 				return this;
 			}
