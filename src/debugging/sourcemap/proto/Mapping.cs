@@ -52,7 +52,7 @@ namespace com.google.debugging.sourcemap.proto
 				if (!(obj is string))
 				{
 					global::com.google.protobuf.ByteString byteString = (global::com.google.protobuf.ByteString)obj;
-					string text = ((global::com.google.protobuf.ByteString)byteString).toStringUtf8();
+					string text = byteString.toStringUtf8();
 					// The decoded string is cached only when the bytes are valid UTF-8. Otherwise
 					// the raw bytes stay in place, so re-serializing writes back exactly what was
 					// read instead of a lossy replacement-character version.
@@ -102,7 +102,7 @@ namespace com.google.debugging.sourcemap.proto
 				if (!(obj is string))
 				{
 					global::com.google.protobuf.ByteString byteString = (global::com.google.protobuf.ByteString)obj;
-					string text = ((global::com.google.protobuf.ByteString)byteString).toStringUtf8();
+					string text = byteString.toStringUtf8();
 					if (global::com.google.protobuf.Internal.isValidUtf8(byteString))
 					{
 						this.identifier_ = text;
@@ -154,7 +154,7 @@ namespace com.google.debugging.sourcemap.proto
 				}
 				// Unknown fields kept from parsing are written back, so they count toward the size
 				// too.
-				size += ((global::com.google.protobuf.GeneratedMessage)this).getUnknownFields().getSerializedSize();
+				size += this.getUnknownFields().getSerializedSize();
 				this.memoizedSerializedSize = size;
 				return size;
 			}
@@ -190,8 +190,7 @@ namespace com.google.debugging.sourcemap.proto
 			/// </summary>
 			protected internal override global::com.google.debugging.sourcemap.proto.Mapping.OriginalMapping.Builder newBuilderForType(global::com.google.protobuf.GeneratedMessage.BuilderParent parent)
 			{
-				global::com.google.debugging.sourcemap.proto.Mapping.OriginalMapping.Builder result = new global::com.google.debugging.sourcemap.proto.Mapping.OriginalMapping.Builder(parent);
-				return result;
+				return new global::com.google.debugging.sourcemap.proto.Mapping.OriginalMapping.Builder(parent);
 			}
 			/// <summary>
 			/// Returns a new builder pre-filled with this message's set fields; the message itself
@@ -258,7 +257,7 @@ namespace com.google.debugging.sourcemap.proto
 				{
 					output.writeBytes(4, this.getIdentifierBytes());
 				}
-				((global::com.google.protobuf.GeneratedMessage)this).getUnknownFields().writeTo(output);
+				this.getUnknownFields().writeTo(output);
 			}
 			protected internal override object writeReplace()
 			{
@@ -301,7 +300,7 @@ namespace com.google.debugging.sourcemap.proto
 			public static global::com.google.debugging.sourcemap.proto.Mapping.OriginalMapping parseDelimitedFrom(global::java.io.InputStream input)
 			{
 				global::com.google.debugging.sourcemap.proto.Mapping.OriginalMapping.Builder builder = global::com.google.debugging.sourcemap.proto.Mapping.OriginalMapping.newBuilder();
-				if (((global::com.google.protobuf.AbstractMessage.Builder)builder).mergeDelimitedFrom(input))
+				if (builder.mergeDelimitedFrom(input))
 				{
 					return builder.buildParsed();
 				}
@@ -310,7 +309,7 @@ namespace com.google.debugging.sourcemap.proto
 			public static global::com.google.debugging.sourcemap.proto.Mapping.OriginalMapping parseDelimitedFrom(global::java.io.InputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
 			{
 				global::com.google.debugging.sourcemap.proto.Mapping.OriginalMapping.Builder builder = global::com.google.debugging.sourcemap.proto.Mapping.OriginalMapping.newBuilder();
-				if (((global::com.google.protobuf.AbstractMessage.Builder)builder).mergeDelimitedFrom(input, extensionRegistry))
+				if (builder.mergeDelimitedFrom(input, extensionRegistry))
 				{
 					return builder.buildParsed();
 				}
@@ -414,7 +413,7 @@ namespace com.google.debugging.sourcemap.proto
 					global::com.google.debugging.sourcemap.proto.Mapping.OriginalMapping originalMapping = this.buildPartial();
 					if (!originalMapping.isInitialized())
 					{
-						throw global::ikvm.runtime.Util.mapException((global::System.Exception)global::com.google.protobuf.AbstractMessage.Builder.newUninitializedMessageException(originalMapping));
+						throw global::ikvm.runtime.Util.mapException(global::com.google.protobuf.AbstractMessage.Builder.newUninitializedMessageException(originalMapping));
 					}
 					return originalMapping;
 				}
@@ -424,7 +423,7 @@ namespace com.google.debugging.sourcemap.proto
 				/// </summary>
 				public global::com.google.debugging.sourcemap.proto.Mapping.OriginalMapping.Builder mergeFrom(global::com.google.debugging.sourcemap.proto.Mapping.OriginalMapping other)
 				{
-					if ((object)other == (object)global::com.google.debugging.sourcemap.proto.Mapping.OriginalMapping.getDefaultInstance())
+					if (other == global::com.google.debugging.sourcemap.proto.Mapping.OriginalMapping.getDefaultInstance())
 					{
 						return this;
 					}
@@ -447,7 +446,7 @@ namespace com.google.debugging.sourcemap.proto
 					{
 						this.setIdentifier(other.getIdentifier());
 					}
-					this.mergeUnknownFields(((global::com.google.protobuf.GeneratedMessage)other).getUnknownFields());
+					this.mergeUnknownFields(other.getUnknownFields());
 					return this;
 				}
 				/// <summary>
@@ -505,7 +504,7 @@ namespace com.google.debugging.sourcemap.proto
 					global::com.google.debugging.sourcemap.proto.Mapping.OriginalMapping originalMapping = this.buildPartial();
 					if (!originalMapping.isInitialized())
 					{
-						throw global::ikvm.runtime.Util.mapException((global::System.Exception)global::com.google.protobuf.AbstractMessage.Builder.newUninitializedMessageException(originalMapping).asInvalidProtocolBufferException());
+						throw global::ikvm.runtime.Util.mapException(global::com.google.protobuf.AbstractMessage.Builder.newUninitializedMessageException(originalMapping).asInvalidProtocolBufferException());
 					}
 					return originalMapping;
 				}
@@ -554,7 +553,7 @@ namespace com.google.debugging.sourcemap.proto
 				{
 					// Unknown fields already on the builder are kept, and new ones read here are
 					// appended to them.
-					global::com.google.protobuf.UnknownFieldSet.Builder builder = global::com.google.protobuf.UnknownFieldSet.newBuilder(((global::com.google.protobuf.GeneratedMessage.Builder)this).getUnknownFields());
+					global::com.google.protobuf.UnknownFieldSet.Builder builder = global::com.google.protobuf.UnknownFieldSet.newBuilder(this.getUnknownFields());
 					while (true)
 					{
 						// Each tag is (field number << 3) | wire type. 10 = field 1 with
@@ -849,7 +848,7 @@ namespace com.google.debugging.sourcemap.proto
 					global::com.google.debugging.sourcemap.proto.Mapping.LineMapping lineMapping = this.buildPartial();
 					if (!lineMapping.isInitialized())
 					{
-						throw global::ikvm.runtime.Util.mapException((global::System.Exception)global::com.google.protobuf.AbstractMessage.Builder.newUninitializedMessageException(lineMapping).asInvalidProtocolBufferException());
+						throw global::ikvm.runtime.Util.mapException(global::com.google.protobuf.AbstractMessage.Builder.newUninitializedMessageException(lineMapping).asInvalidProtocolBufferException());
 					}
 					return lineMapping;
 				}
@@ -924,7 +923,7 @@ namespace com.google.debugging.sourcemap.proto
 				/// </summary>
 				public global::com.google.debugging.sourcemap.proto.Mapping.LineMapping.Builder mergeFrom(global::com.google.debugging.sourcemap.proto.Mapping.LineMapping other)
 				{
-					if ((object)other == (object)global::com.google.debugging.sourcemap.proto.Mapping.LineMapping.getDefaultInstance())
+					if (other == global::com.google.debugging.sourcemap.proto.Mapping.LineMapping.getDefaultInstance())
 					{
 						return this;
 					}
@@ -940,7 +939,7 @@ namespace com.google.debugging.sourcemap.proto
 					{
 						this.mergeOriginalMapping(other.getOriginalMapping());
 					}
-					this.mergeUnknownFields(((global::com.google.protobuf.GeneratedMessage)other).getUnknownFields());
+					this.mergeUnknownFields(other.getUnknownFields());
 					return this;
 				}
 				public global::com.google.debugging.sourcemap.proto.Mapping.LineMapping.Builder setLineNumber(int value)
@@ -965,7 +964,7 @@ namespace com.google.debugging.sourcemap.proto
 				{
 					if (this.originalMappingBuilder_ == null)
 					{
-						if ((this.bitField0_ & 4) == 4 && (object)this.originalMapping_ != (object)global::com.google.debugging.sourcemap.proto.Mapping.OriginalMapping.getDefaultInstance())
+						if ((this.bitField0_ & 4) == 4 && this.originalMapping_ != global::com.google.debugging.sourcemap.proto.Mapping.OriginalMapping.getDefaultInstance())
 						{
 							this.originalMapping_ = global::com.google.debugging.sourcemap.proto.Mapping.OriginalMapping.newBuilder(this.originalMapping_).mergeFrom(value).buildPartial();
 						}
@@ -1007,7 +1006,7 @@ namespace com.google.debugging.sourcemap.proto
 				{
 					if (this.originalMappingBuilder_ == null)
 					{
-						if ((object)value == null)
+						if (value == null)
 						{
 							throw global::ikvm.runtime.Util.mapException(new global::java.lang.NullPointerException());
 						}
@@ -1053,7 +1052,7 @@ namespace com.google.debugging.sourcemap.proto
 				/// </summary>
 				public override global::com.google.debugging.sourcemap.proto.Mapping.LineMapping.Builder mergeFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
 				{
-					global::com.google.protobuf.UnknownFieldSet.Builder builder = global::com.google.protobuf.UnknownFieldSet.newBuilder(((global::com.google.protobuf.GeneratedMessage.Builder)this).getUnknownFields());
+					global::com.google.protobuf.UnknownFieldSet.Builder builder = global::com.google.protobuf.UnknownFieldSet.newBuilder(this.getUnknownFields());
 					while (true)
 					{
 						int tag = input.readTag();
@@ -1120,7 +1119,7 @@ namespace com.google.debugging.sourcemap.proto
 					global::com.google.debugging.sourcemap.proto.Mapping.LineMapping lineMapping = this.buildPartial();
 					if (!lineMapping.isInitialized())
 					{
-						throw global::ikvm.runtime.Util.mapException((global::System.Exception)global::com.google.protobuf.AbstractMessage.Builder.newUninitializedMessageException(lineMapping));
+						throw global::ikvm.runtime.Util.mapException(global::com.google.protobuf.AbstractMessage.Builder.newUninitializedMessageException(lineMapping));
 					}
 					return lineMapping;
 				}
@@ -1297,7 +1296,7 @@ namespace com.google.debugging.sourcemap.proto
 					// nested sizes are computed once.
 					size += global::com.google.protobuf.CodedOutputStream.computeMessageSize(3, this.originalMapping_);
 				}
-				size += ((global::com.google.protobuf.GeneratedMessage)this).getUnknownFields().getSerializedSize();
+				size += this.getUnknownFields().getSerializedSize();
 				this.memoizedSerializedSize = size;
 				return size;
 			}
@@ -1311,8 +1310,7 @@ namespace com.google.debugging.sourcemap.proto
 			}
 			protected internal override global::com.google.debugging.sourcemap.proto.Mapping.LineMapping.Builder newBuilderForType(global::com.google.protobuf.GeneratedMessage.BuilderParent parent)
 			{
-				global::com.google.debugging.sourcemap.proto.Mapping.LineMapping.Builder result = new global::com.google.debugging.sourcemap.proto.Mapping.LineMapping.Builder(parent);
-				return result;
+				return new global::com.google.debugging.sourcemap.proto.Mapping.LineMapping.Builder(parent);
 			}
 			public new global::com.google.debugging.sourcemap.proto.Mapping.LineMapping.Builder toBuilder()
 			{
@@ -1367,7 +1365,7 @@ namespace com.google.debugging.sourcemap.proto
 				{
 					output.writeMessage(3, this.originalMapping_);
 				}
-				((global::com.google.protobuf.GeneratedMessage)this).getUnknownFields().writeTo(output);
+				this.getUnknownFields().writeTo(output);
 			}
 			protected internal override object writeReplace()
 			{
@@ -1387,7 +1385,7 @@ namespace com.google.debugging.sourcemap.proto
 			public static global::com.google.debugging.sourcemap.proto.Mapping.LineMapping parseDelimitedFrom(global::java.io.InputStream input)
 			{
 				global::com.google.debugging.sourcemap.proto.Mapping.LineMapping.Builder builder = global::com.google.debugging.sourcemap.proto.Mapping.LineMapping.newBuilder();
-				if (((global::com.google.protobuf.AbstractMessage.Builder)builder).mergeDelimitedFrom(input))
+				if (builder.mergeDelimitedFrom(input))
 				{
 					return builder.buildParsed();
 				}
@@ -1396,7 +1394,7 @@ namespace com.google.debugging.sourcemap.proto
 			public static global::com.google.debugging.sourcemap.proto.Mapping.LineMapping parseDelimitedFrom(global::java.io.InputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
 			{
 				global::com.google.debugging.sourcemap.proto.Mapping.LineMapping.Builder builder = global::com.google.debugging.sourcemap.proto.Mapping.LineMapping.newBuilder();
-				if (((global::com.google.protobuf.AbstractMessage.Builder)builder).mergeDelimitedFrom(input, extensionRegistry))
+				if (builder.mergeDelimitedFrom(input, extensionRegistry))
 				{
 					return builder.buildParsed();
 				}
