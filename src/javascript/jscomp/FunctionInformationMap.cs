@@ -34,26 +34,26 @@ namespace com.google.javascript.jscomp
 					// Each has-bit is copied to the record only when it is set here. The field
 					// value is copied either way, so an unset field still carries the empty
 					// default from the constructor or from clear.
-					Module expr_09 = new Module(this, null);
-					int num = this.bitField0_;
-					int num2 = 0;
-					if ((num & 1) == 1)
+					Module module = new Module(this, null);
+					int fromBitField = this.bitField0_;
+					int toBitField = 0;
+					if ((fromBitField & 1) == 1)
 					{
-						num2 |= 1;
+						toBitField |= 1;
 					}
-					Module.accessSetName(expr_09, this.name_);
-					if ((num & 2) == 2)
+					Module.accessSetName(module, this.name_);
+					if ((fromBitField & 2) == 2)
 					{
-						num2 |= 2;
+						toBitField |= 2;
 					}
-					Module.accessSetCompiledSource(expr_09, this.compiledSource_);
+					Module.accessSetCompiledSource(module, this.compiledSource_);
 					// The record's has-bits decide what hasName and hasCompiledSource report on
 					// it, and so whether build accepts it.
-					Module.accessSetBitField0(expr_09, num2);
+					Module.accessSetBitField0(module, toBitField);
 					// Called only after every field has been copied, so the builder is marked as
 					// built once the record is complete.
 					this.onBuilt();
-					return expr_09;
+					return module;
 				}
 
 				[LineNumberTable(new byte[]
@@ -157,7 +157,7 @@ namespace com.google.javascript.jscomp
 						this.setCompiledSource(other.getCompiledSource());
 					}
 					// Unknown fields from other are merged, not replaced.
-					base.mergeUnknownFields(((GeneratedMessage)other).getUnknownFields());
+					base.mergeUnknownFields(other.getUnknownFields());
 					return this;
 				}
 
@@ -244,22 +244,22 @@ namespace com.google.javascript.jscomp
 				{
 					// Unknown fields already on this builder are copied in first, so fields
 					// skipped here are added to them rather than replacing them.
-					UnknownFieldSet.Builder newBuilder = UnknownFieldSet.newBuilder(((GeneratedMessage.Builder)this).getUnknownFields());
+					UnknownFieldSet.Builder unknownFields = UnknownFieldSet.newBuilder(this.getUnknownFields());
 					while (true)
 					{
 						// readTag returns 0 at the end of the input, which is the normal way out
 						// of this loop.
-						int num = input.readTag();
-						if (num == 0)
+						int tag = input.readTag();
+						if (tag == 0)
 						{
-							this.setUnknownFields(newBuilder.build());
+							this.setUnknownFields(unknownFields.build());
 							this.onChanged();
 							return this;
 						}
 						// A tag is (field number << 3) | wire type, so 818 is (102 << 3) | 2:
 						// field 102 with wire type 2, the length-delimited form that carries
 						// strings and bytes.
-						if (num == 818)
+						if (tag == 818)
 						{
 							this.bitField0_ |= 1;
 							// The raw ByteString is stored without UTF-8 decoding; getName turns
@@ -267,16 +267,16 @@ namespace com.google.javascript.jscomp
 							// rather than while parsing.
 							this.name_ = input.readBytes();
 						}
-						else if (num == 826)
+						else if (tag == 826)
 						{
 							this.bitField0_ |= 2;
 							// As with the name, the bytes stay undecoded until getCompiledSource
 							// is called.
 							this.compiledSource_ = input.readBytes();
 						}
-						else if (!base.parseUnknownField(input, newBuilder, extensionRegistry, num))
+						else if (!base.parseUnknownField(input, unknownFields, extensionRegistry, tag))
 						{
-							this.setUnknownFields(newBuilder.build());
+							this.setUnknownFields(unknownFields.build());
 							this.onChanged();
 							return this;
 						}

@@ -725,7 +725,7 @@ namespace com.google.javascript.jscomp
 			[global::IKVM.Attributes.Throws(new string[] { "java.io.IOException" })]
 			public override global::com.google.javascript.jscomp.Instrumentation.Builder mergeFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
 			{
-				global::com.google.protobuf.UnknownFieldSet.Builder builder = global::com.google.protobuf.UnknownFieldSet.newBuilder(this.getUnknownFields());
+				global::com.google.protobuf.UnknownFieldSet.Builder unknownFields = global::com.google.protobuf.UnknownFieldSet.newBuilder(this.getUnknownFields());
 				while (true)
 				{
 					// Tag = (field number << 3) | wire type 2. For example, 10 is field 1, 18
@@ -736,7 +736,7 @@ namespace com.google.javascript.jscomp
 						// A tag of 0 means the input ended. The unknown fields collected so far
 						// are stored before returning.
 						case 0:
-							this.setUnknownFields(builder.build());
+							this.setUnknownFields(unknownFields.build());
 							this.onChanged();
 							return this;
 						case 10:
@@ -774,11 +774,11 @@ namespace com.google.javascript.jscomp
 							this.reportExit_ = input.readBytes();
 							break;
 						default:
-							// Unrecognised tags are kept in builder for re-serialization. A false
+							// Unrecognised tags are kept in unknownFields for re-serialization. A false
 							// return ends this message, for example at an end-group tag.
-							if (!base.parseUnknownField(input, builder, extensionRegistry, tag))
+							if (!base.parseUnknownField(input, unknownFields, extensionRegistry, tag))
 							{
-								this.setUnknownFields(builder.build());
+								this.setUnknownFields(unknownFields.build());
 								this.onChanged();
 								return this;
 							}

@@ -553,7 +553,7 @@ namespace com.google.debugging.sourcemap.proto
 				{
 					// Unknown fields already on the builder are kept, and new ones read here are
 					// appended to them.
-					global::com.google.protobuf.UnknownFieldSet.Builder builder = global::com.google.protobuf.UnknownFieldSet.newBuilder(this.getUnknownFields());
+					global::com.google.protobuf.UnknownFieldSet.Builder unknownFields = global::com.google.protobuf.UnknownFieldSet.newBuilder(this.getUnknownFields());
 					while (true)
 					{
 						// Each tag is (field number << 3) | wire type. 10 = field 1 with
@@ -563,7 +563,7 @@ namespace com.google.debugging.sourcemap.proto
 						switch (tag)
 						{
 							case 0:
-								this.setUnknownFields(builder.build());
+								this.setUnknownFields(unknownFields.build());
 								this.onChanged();
 								return this;
 							case 10:
@@ -588,9 +588,9 @@ namespace com.google.debugging.sourcemap.proto
 								// parseUnknownField returns false on an end-group tag. Parsing
 								// stops there, which is how this message ends when it is read as a
 								// group.
-								if (!base.parseUnknownField(input, builder, extensionRegistry, tag))
+								if (!base.parseUnknownField(input, unknownFields, extensionRegistry, tag))
 								{
-									this.setUnknownFields(builder.build());
+									this.setUnknownFields(unknownFields.build());
 									this.onChanged();
 									return this;
 								}
@@ -1052,7 +1052,7 @@ namespace com.google.debugging.sourcemap.proto
 				/// </summary>
 				public override global::com.google.debugging.sourcemap.proto.Mapping.LineMapping.Builder mergeFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
 				{
-					global::com.google.protobuf.UnknownFieldSet.Builder builder = global::com.google.protobuf.UnknownFieldSet.newBuilder(this.getUnknownFields());
+					global::com.google.protobuf.UnknownFieldSet.Builder unknownFields = global::com.google.protobuf.UnknownFieldSet.newBuilder(this.getUnknownFields());
 					while (true)
 					{
 						int tag = input.readTag();
@@ -1066,9 +1066,9 @@ namespace com.google.debugging.sourcemap.proto
 							{
 								if (tag != 26)
 								{
-									if (!base.parseUnknownField(input, builder, extensionRegistry, tag))
+									if (!base.parseUnknownField(input, unknownFields, extensionRegistry, tag))
 									{
-										this.setUnknownFields(builder.build());
+										this.setUnknownFields(unknownFields.build());
 										this.onChanged();
 										return this;
 									}
@@ -1101,7 +1101,7 @@ namespace com.google.debugging.sourcemap.proto
 							this.lineNumber_ = input.readInt32();
 						}
 					}
-					this.setUnknownFields(builder.build());
+					this.setUnknownFields(unknownFields.build());
 					this.onChanged();
 					return this;
 				}
